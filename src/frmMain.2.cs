@@ -356,7 +356,7 @@ namespace LifeBiz
 		{
 			if (Human.Healthfood > 0)
 			{	
-				Human.Healthfood = Human.Healthfood - 1;
+				Human.Healthfood -= 1;
 				if (Human.Happiness > 0) {
 					Human.RemoveHappiness(1);
 				}

@@ -183,6 +183,8 @@ namespace LifeBiz
         private System.Windows.Forms.RadioButton radioCarProperties;
         private System.Windows.Forms.Label lbHelp;
 
+        private void InitializeComponent() { } // PLACEHOLDER
+
         private bool blinkhappiness;
         private int value;
         private bool usetrimcycle;
