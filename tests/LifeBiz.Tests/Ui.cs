@@ -38,6 +38,12 @@ namespace LifeBiz.Tests
             Raise(Get<Timer>(form, timer), "OnTick");
         }
 
+        /// <summary>The message of a MessageBox (Mono keeps it in the box's msgbox_text).</summary>
+        public static string MessageText(Form box)
+        {
+            return (string)box.GetType().GetField("msgbox_text", Any).GetValue(box);
+        }
+
         /// <summary>
         /// Runs action, which opens a modal dialog (ShowDialog, MessageBox); a timer ticking inside
         /// the dialog's loop hands it to onModal and then closes it if onModal left it open.
