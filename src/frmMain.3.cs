@@ -596,9 +596,20 @@ namespace LifeBiz {
 
         }
 
+        private System.Media.SoundPlayer Music = new System.Media.SoundPlayer(Properties.Resources.acoustic);
+
         private void onToolStripMenuItem_Click(object sender, EventArgs e)
         {
-
+            if (onToolStripMenuItem.Text == "On")
+            {
+                Music.PlayLooping();
+                onToolStripMenuItem.Text = "Off";
+            }
+            else
+            {
+                Music.Stop();
+                onToolStripMenuItem.Text = "On";
+            }
         }
 
 			/// <summary>
