@@ -54,16 +54,15 @@ namespace LifeBiz.Tests
             timer.Interval = 50;
             timer.Tick += delegate
             {
+                Form top = null;
                 foreach (Form f in Application.OpenForms)
                 {
-                    if (f.Modal && f.Visible)
-                    {
-                        timer.Stop();
-                        onModal(f);
-                        if (!f.IsDisposed && f.Visible) f.Close();
-                        return;
-                    }
+                    if (f.Modal && f.Visible) top = f;
                 }
+                if (top == null) return;
+                timer.Stop();
+                onModal(top);
+                if (!top.IsDisposed && top.Visible) top.Close();
             };
             timer.Start();
             try { action(); }
