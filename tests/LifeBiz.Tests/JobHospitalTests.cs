@@ -31,10 +31,35 @@ namespace LifeBiz.Tests
             Ui.WithModal(dialog =>
             {
                 Ui.Get<ListBox>(dialog, list).SelectedItem = item;
-                Ui.WithModal(box => text = Ui.MessageText(box), () => Ui.Click(dialog, act));
+                OnMessageBox(box => text = Ui.MessageText(box), () => Ui.Click(dialog, act));
                 Ui.Click(dialog, "btnExit");
             }, () => Ui.Click(main, opener));
             return text;
+        }
+
+        /// <summary>
+        /// Ui.WithModal for a MessageBox raised inside a dialog: Ui.WithModal hands over the first
+        /// modal form, which under Mono is the dialog beneath the box, so this takes the last one.
+        /// </summary>
+        static void OnMessageBox(System.Action<Form> onBox, System.Action action)
+        {
+            Timer timer = new Timer();
+            timer.Interval = 50;
+            timer.Tick += delegate
+            {
+                Form box = null;
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f.Modal && f.Visible) box = f;
+                }
+                if (box == null || box.GetType().Name != "MessageBoxForm") return;
+                timer.Stop();
+                onBox(box);
+                box.Close();
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
         }
 
         static string TakeJob(frmMain main, string job)
