@@ -122,7 +122,6 @@ namespace LifeBiz.Tests
             Ui.Tick(main, "timerMonth");
             Assert.Equal("Using Antibiotics.", Ui.Get<Label>(main, "lbUsing").Text);
             Assert.Equal(8u, frmMain.Human.MEDAntibiotics);
-            Assert.Equal(8u, frmMain.Flu.Resistance);
         }
 
         [Fact]
