@@ -86,7 +86,7 @@ namespace LifeBiz
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(70)))), ((int)(((byte)(70)))), ((int)(((byte)(70)))));
-            this.ClientSize = new System.Drawing.Size(274, 154);
+            this.ClientSize = new System.Drawing.Size(274, 180);
             this.ControlBox = false;
             this.Controls.Add(this.btnClose);
             this.Controls.Add(this.lbVersion);
