@@ -6,9 +6,17 @@ namespace LifeBiz.Tests
     /// <summary>
     /// frmJobSelector and frmHospital, opened from frmMain's btnJobSelector and button1.
     /// </summary>
-    public class JobHospitalTests
+    public class JobHospitalTests : System.IDisposable
     {
-        static frmMain NewGame(uint cash)
+        frmMain game;
+
+        // Disposing the form stops its timers, which would otherwise tick in later tests' dialogs.
+        public void Dispose()
+        {
+            game.Dispose();
+        }
+
+        frmMain NewGame(uint cash)
         {
             frmMain.Human = new Player();
             frmMain.Human.Cash = cash;
@@ -18,7 +26,8 @@ namespace LifeBiz.Tests
             frmMain.TransplantWhat = null;
             frmMain.Flu = new Influenza();
             frmMain.paused = false;
-            return new frmMain();
+            game = new frmMain();
+            return game;
         }
 
         /// <summary>
@@ -31,35 +40,10 @@ namespace LifeBiz.Tests
             Ui.WithModal(dialog =>
             {
                 Ui.Get<ListBox>(dialog, list).SelectedItem = item;
-                OnMessageBox(box => text = Ui.MessageText(box), () => Ui.Click(dialog, act));
+                Ui.WithModal(box => text = Ui.MessageText(box), () => Ui.Click(dialog, act));
                 Ui.Click(dialog, "btnExit");
             }, () => Ui.Click(main, opener));
             return text;
-        }
-
-        /// <summary>
-        /// Ui.WithModal for a MessageBox raised inside a dialog: Ui.WithModal hands over the first
-        /// modal form, which under Mono is the dialog beneath the box, so this takes the last one.
-        /// </summary>
-        static void OnMessageBox(System.Action<Form> onBox, System.Action action)
-        {
-            Timer timer = new Timer();
-            timer.Interval = 50;
-            timer.Tick += delegate
-            {
-                Form box = null;
-                foreach (Form f in Application.OpenForms)
-                {
-                    if (f.Modal && f.Visible) box = f;
-                }
-                if (box == null || box.GetType().Name != "MessageBoxForm") return;
-                timer.Stop();
-                onBox(box);
-                box.Close();
-            };
-            timer.Start();
-            try { action(); }
-            finally { timer.Stop(); timer.Dispose(); }
         }
 
         static string TakeJob(frmMain main, string job)
