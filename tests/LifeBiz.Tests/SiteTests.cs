@@ -24,7 +24,11 @@ namespace LifeBiz.Tests
             public Site(string body)
             {
                 listener.Start();
-                thread = new Thread(() => Answer(body));
+                thread = new Thread(() =>
+                {
+                    try { Answer(body); }
+                    catch (SocketException) { } // stopped with no request
+                });
                 thread.IsBackground = true;
                 thread.Start();
             }
@@ -60,8 +64,8 @@ namespace LifeBiz.Tests
 
             public void Dispose()
             {
-                thread.Join(5000);
                 listener.Stop();
+                thread.Join();
             }
         }
 
@@ -102,28 +106,69 @@ namespace LifeBiz.Tests
         }
 
         [Fact]
-        public void SendFeedbackDialogPostsTheMessage()
+        public void UpdateCheckShowsTheVersionTheSiteAnnounces()
         {
-            frmMain.paused = true;
+            using (Site site = new Site("0.3"))
+            using (frmMain main = new frmMain())
+            {
+                string warning = null;
+                ViaProxy(site.Port, () => Ui.WithModal(box => warning = Ui.MessageText(box),
+                    () => Ui.Click(main, "checkForUpdateToolStripMenuItem")));
+                site.Dispose();
+                Assert.StartsWith("LifeBiz may freeze", warning);
+                Assert.StartsWith("GET http://www.author-site.example/LifeBizV.txt ", site.Request);
+                Assert.Equal("LifeBiz is not upto date. 0.3 is out.", Ui.Get<Label>(main, "lbUpdate").Text);
+                Assert.True(Ui.Get<LinkLabel>(main, "lbLink").Visible);
+            }
+        }
+
+        [Fact]
+        public void SendFeedbackPostsTheMessageThanksAndResumes()
+        {
+            frmMain.paused = false;
+            bool paused = false;
             string thanks = null, left = null;
             using (Site site = new Site("OK"))
-            using (frmFeedBack dialog = new frmFeedBack())
+            using (frmMain main = new frmMain())
             {
-                ViaProxy(site.Port, () => Ui.WithModal(f =>
+                ViaProxy(site.Port, () => Ui.WithModal(dialog =>
                 {
-                    Ui.Get<TextBox>(f, "txtFeedback").Text = "More cars, please";
-                    thanks = BoxText(() => Ui.Click(f, "btnSend"));
-                    left = Ui.Get<TextBox>(f, "txtFeedback").Text;
-                    Ui.Click(f, "btnClose");
-                }, () => dialog.ShowDialog()));
+                    paused = frmMain.paused;
+                    Ui.Get<TextBox>(dialog, "txtFeedback").Text = "More cars, please";
+                    thanks = BoxText(() => Ui.Click(dialog, "btnSend"));
+                    left = Ui.Get<TextBox>(dialog, "txtFeedback").Text;
+                    Ui.Click(dialog, "btnClose");
+                }, () => Ui.Click(main, "sendFeedbackToolStripMenuItem")));
                 site.Dispose();
-                Console.WriteLine(site.Request);
-                Assert.StartsWith("POST http://www.author-site.example/feedback HTTP/1.1\r\n", site.Request);
+                Assert.StartsWith("POST http://www.author-site.example/feedback ", site.Request);
                 Assert.EndsWith("\r\n\r\nMore cars, please", site.Request);
             }
+            Assert.True(paused);
             Assert.Equal("Thank you for your feedback!", thanks);
             Assert.Equal("", left);
             Assert.False(frmMain.paused);
+        }
+
+        [Fact]
+        public void SendFeedbackRefusesAnEmptyMessageAndReportsAFailure()
+        {
+            // A port that was free a moment ago: nothing listens there.
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            using (frmFeedBack dialog = new frmFeedBack())
+            {
+                TextBox box = Ui.Get<TextBox>(dialog, "txtFeedback");
+                ViaProxy(port, () =>
+                {
+                    box.Text = "  ";
+                    Assert.Null(BoxText(() => Ui.Click(dialog, "btnSend")));
+                    box.Text = "Hello";
+                    Assert.StartsWith("Your feedback could not be sent.", BoxText(() => Ui.Click(dialog, "btnSend")));
+                });
+                Assert.Equal("Hello", box.Text);
+            }
         }
     }
 }
