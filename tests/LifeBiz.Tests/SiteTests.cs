@@ -1,5 +1,6 @@
 using System;
 using System.Net;
+using System.Reflection;
 using System.Net.Sockets;
 using System.Text;
 using Thread = System.Threading.Thread;
@@ -118,7 +119,8 @@ namespace LifeBiz.Tests
                 Assert.StartsWith("LifeBiz may freeze", warning);
                 Assert.StartsWith("GET http://www.author-site.example/LifeBizV.txt ", site.Request);
                 Assert.Equal("LifeBiz is not upto date. 0.3 is out.", Ui.Get<Label>(main, "lbUpdate").Text);
-                Assert.True(Ui.Get<LinkLabel>(main, "lbLink").Visible);
+                // frmMain is not shown, so Visible reads false; Mono keeps the control's own flag in is_visible.
+                Assert.True((bool)typeof(Control).GetField("is_visible", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Ui.Get<LinkLabel>(main, "lbLink")));
             }
         }
 
