@@ -79,30 +79,12 @@ namespace LifeBiz.Tests
         }
 
         /// <summary>
-        /// Runs action, which shows a MessageBox, and returns its text. Unlike Ui.WithModal it
-        /// picks the box even while a dialog under it is modal too.
+        /// Runs action and returns the text of the MessageBox it showed, or null when it showed none.
         /// </summary>
         static string BoxText(Action action)
         {
             string text = null;
-            Timer timer = new Timer();
-            timer.Interval = 50;
-            timer.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms)
-                {
-                    if (f.GetType().Name == "MessageBoxForm" && f.Visible)
-                    {
-                        timer.Stop();
-                        text = Ui.MessageText(f);
-                        f.Close();
-                        return;
-                    }
-                }
-            };
-            timer.Start();
-            try { action(); }
-            finally { timer.Stop(); timer.Dispose(); }
+            Ui.WithModal(box => text = Ui.MessageText(box), action);
             return text;
         }
 
