@@ -265,7 +265,7 @@ namespace LifeBiz
 		private void CalculateBankRent()
 		{
 			//------ Bank Account calculation ------
-			if (Bank.Account < 100000)
+			if (Bank.Account <= 100000)
 			{
 				Bank.RentCalculation = Convert.ToDecimal(Bank.Account) / 1500 * 2;
 			}

@@ -210,9 +210,8 @@ namespace LifeBiz.Tests
             }
         }
 
-        // FAULT (src/frmMain.2.cs, CalculateBankRent): a balance of exactly 100000 matches neither
-        // "< 100000" nor "> 100000", so RentCalculation keeps last month's figure and that month's
-        // interest is paid again (here 1000 $ instead of 133 or 143 $).
+        // A balance of exactly 100000 falls in the lowest tier, as 200000 and 300000 fall in the tier
+        // below them, and does not get last month's interest again.
         [Fact]
         public void MonthTick_InterestOnExactly100000IsWorkedOutNotCarriedOver()
         {
@@ -224,7 +223,7 @@ namespace LifeBiz.Tests
                 TickMonth(f);
                 bank.Account = 100000;
                 TickMonth(f);
-                Assert.Contains(bank.Rent, new[] { 133u, 143u });
+                Assert.Equal(133u, bank.Rent);
             }
         }
 
