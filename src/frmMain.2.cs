@@ -619,7 +619,7 @@ namespace LifeBiz
 				case 1:
 					if (Human.Cash > 1999)
 					{
-						lbHouseExp.Text = "Monthly Expenses: 200 $";
+						lbHouseExp.Text = "Monthly Expenses: 250 $";
 						lbHouse.Text = "Status: Living in a rented Flat.";
 						btnUpgradeHouse.Text = "Buy a Flat 15000 $" + Environment.NewLine + "0 $ each month.";
 						Human.Cash -= 2000;

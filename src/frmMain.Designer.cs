@@ -1195,7 +1195,7 @@ namespace LifeBiz
             this.btnUpgradeHouse.Name = "btnUpgradeHouse";
             this.btnUpgradeHouse.Size = new System.Drawing.Size(286, 34);
             this.btnUpgradeHouse.TabIndex = 48;
-            this.btnUpgradeHouse.Text = "Rent a Flat 2000 $    200 $ each month.\r\n0 $ each month.";
+            this.btnUpgradeHouse.Text = "Rent a Flat 2000 $    250 $ each month.\r\n0 $ each month.";
             this.btnUpgradeHouse.UseVisualStyleBackColor = false;
             this.btnUpgradeHouse.Click += new System.EventHandler(this.btnUpgradeHouse_Click);
             // 

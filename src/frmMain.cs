@@ -1115,7 +1115,7 @@ namespace LifeBiz
 				{
 					lbHouseExp.Text = "Monthly Expenses: 0 $";
 					this.lbHouse.Text = "Status: Living in a box.";
-					btnUpgradeHouse.Text = "Rent a Flat 2000 $    200 $ each month."+System.Environment.NewLine+"0 $ each month.";
+					btnUpgradeHouse.Text = "Rent a Flat 2000 $    250 $ each month."+System.Environment.NewLine+"0 $ each month.";
 					this.pbHouse.Image = LifeBiz.Properties.Resources.hus1;
 					Human.House = 1;
 					WriteTought( "Noo! I lost my flat..." );

@@ -308,8 +308,8 @@ namespace LifeBiz.Tests
                 Assert.Equal("Status: Living in a rented Flat.", Text(f, "lbHouse"));
                 Assert.Equal("hus2", Ui.Get<PictureBox>(f, "pbHouse").Image.Tag);
                 Assert.StartsWith("Buy a Flat 15000 $", Text(f, "btnUpgradeHouse"));
+                Assert.Equal("Monthly Expenses: 250 $", Text(f, "lbHouseExp"));
 
-                // The label says 200 $ a month, but the month takes 250 $ (see the report).
                 TickMonth(f);
                 Assert.Equal("17750 $", Text(f, "txtCash"));
             }
