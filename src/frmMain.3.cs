@@ -308,10 +308,9 @@ namespace LifeBiz {
 			switch (txtStockSelected.Text)
 			{
 				case "OkGym":
-					// Convert.ToUInt32 throws on an empty box, and txtSellBuy_TextChanged blanks
-					// the box on bad input, so this conversion needs a number in the box to
-					// succeed. Zero shares skips the purchase.
-					if (Convert.ToUInt32(txtSellBuy.Text) > 0)
+					// txtSellBuy_TextChanged keeps the box's number in value, and 0 when the box
+					// is blank, so an empty, zero or negative amount skips the purchase.
+					if (value > 0)
 					{
 						OkGym.BuySellValue = Convert.ToUInt32(txtSellBuy.Text) * Convert.ToUInt32(OkGym.Value);
 						if (OkGym.BuySellValue < Human.Cash)
@@ -330,7 +329,7 @@ namespace LifeBiz {
 					}
 					break;
 				case "Apple":
-					if (Convert.ToUInt32(txtSellBuy.Text) > 0)
+					if (value > 0)
 					{
 						Apple.BuySellValue = Convert.ToUInt32(txtSellBuy.Text) * Convert.ToUInt32(Apple.Value);
 						if (Apple.BuySellValue < Human.Cash)
@@ -347,7 +346,7 @@ namespace LifeBiz {
 					}
 					break;
 				case "Nokia":
-					if (Convert.ToUInt32(txtSellBuy.Text) > 0)
+					if (value > 0)
 					{
 						Nokia.BuySellValue = Convert.ToUInt32(txtSellBuy.Text) * Convert.ToUInt32(Nokia.Value);
 						if (Nokia.BuySellValue < Human.Cash)
@@ -364,7 +363,7 @@ namespace LifeBiz {
 					}
 					break;
 				case "LG":
-					if (Convert.ToUInt32(txtSellBuy.Text) > 0)
+					if (value > 0)
 					{
 						LG.BuySellValue = Convert.ToUInt32(txtSellBuy.Text) * Convert.ToUInt32(LG.Value);
 						if (LG.BuySellValue < Human.Cash)
@@ -381,7 +380,7 @@ namespace LifeBiz {
 					}
 					break;
 				case "Dell":
-					if (Convert.ToUInt32(txtSellBuy.Text) > 0)
+					if (value > 0)
 					{
 						Dell.BuySellValue = Convert.ToUInt32(txtSellBuy.Text) * Convert.ToUInt32(Dell.Value);
 						if (Dell.BuySellValue < Human.Cash)
@@ -403,15 +402,14 @@ namespace LifeBiz {
 
 		/// <summary>
 		/// Sells up to the number of shares owned, at the current Value. Owning none, or asking for
-		/// more than Own, does nothing. Selling zero passes the check and changes nothing but the
-		/// labels.
+		/// more than Own, does nothing. So does an empty, zero or negative amount.
 		/// </summary>
 		private void btnStockSell_Click(object sender, System.EventArgs e)
 		{
 			switch (txtStockSelected.Text)
 			{
 				case "OkGym":
-					if (OkGym.Own > 0 && Convert.ToUInt32(txtSellBuy.Text) <= OkGym.Own)
+					if (OkGym.Own > 0 && value > 0 && value <= OkGym.Own)
 					{
 						Human.Cash += Convert.ToUInt32(txtSellBuy.Text) * Convert.ToUInt32(OkGym.Value);
 						OkGym.Own -= Convert.ToUInt32(txtSellBuy.Text);
@@ -423,7 +421,7 @@ namespace LifeBiz {
 					}
 					break;
 				case "Apple":
-					if (Apple.Own > 0 && Convert.ToUInt32(txtSellBuy.Text) <= Apple.Own)
+					if (Apple.Own > 0 && value > 0 && value <= Apple.Own)
 					{
 						Human.Cash += Convert.ToUInt32(txtSellBuy.Text) * Convert.ToUInt32(Apple.Value);
 						Apple.Own -= Convert.ToUInt32(txtSellBuy.Text);
@@ -433,7 +431,7 @@ namespace LifeBiz {
 					}
 					break;
 				case "Nokia":
-					if (Nokia.Own > 0 && Convert.ToUInt32(txtSellBuy.Text) <= Nokia.Own)
+					if (Nokia.Own > 0 && value > 0 && value <= Nokia.Own)
 					{
 						Human.Cash += Convert.ToUInt32(txtSellBuy.Text) * Convert.ToUInt32(Nokia.Value);
 						Nokia.Own -= Convert.ToUInt32(txtSellBuy.Text);
@@ -443,7 +441,7 @@ namespace LifeBiz {
 					}
 					break;
 				case "LG":
-					if (LG.Own > 0 && Convert.ToUInt32(txtSellBuy.Text) <= LG.Own)
+					if (LG.Own > 0 && value > 0 && value <= LG.Own)
 					{
 						Human.Cash += Convert.ToUInt32(txtSellBuy.Text) * Convert.ToUInt32(LG.Value);
 						LG.Own -= Convert.ToUInt32(txtSellBuy.Text);
@@ -453,7 +451,7 @@ namespace LifeBiz {
 					}
 					break;
 				case "Dell":
-					if (Dell.Own > 0 && Convert.ToUInt32(txtSellBuy.Text) <= Dell.Own)
+					if (Dell.Own > 0 && value > 0 && value <= Dell.Own)
 					{
 						Human.Cash += Convert.ToUInt32(txtSellBuy.Text) * Convert.ToUInt32(Dell.Value);
 						Dell.Own -= Convert.ToUInt32(txtSellBuy.Text);

@@ -525,6 +525,12 @@ namespace LifeBiz.Tests
                 Assert.Equal(4000u, Human.Cash);
                 Assert.Equal(3u, Ui.Get<Stock>(f, "OkGym").Own);
 
+                amount.Text = "";
+                Ui.Click(f, "btnStockBuy");
+                Ui.Click(f, "btnStockSell");
+                Assert.Equal(4000u, Human.Cash);
+                Assert.Equal(3u, Ui.Get<Stock>(f, "OkGym").Own);
+
                 Ui.Get<Stock>(f, "OkGym").Value = 2500;
                 amount.Text = "3";
                 Ui.Click(f, "btnStockSell");
