@@ -482,7 +482,7 @@ namespace LifeBiz
 		/// </summary>
 		private void Grimreaper()
 		{
-			if (Human.Weight == Human.MaxWeight)
+			if (Human.Weight >= Human.MaxWeight)
 			{
 				Human.Dead = true;
 				Human.Deathreason = "Overweight";

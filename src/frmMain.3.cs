@@ -614,8 +614,7 @@ namespace LifeBiz {
 			/// Each speed handler sets gamespeed and then applies the timer settings for that
 			/// value. Only the branch that matches the new value runs. Faster speed means shorter
 			/// intervals. Example: timerMonth goes 8000 ms on slow, 4000 on normal and 2000 on
-			/// fast. timerEducation does not follow this pattern, since normal uses 100 ms while
-			/// fast and slow both use 200.
+			/// fast, and timerEducation 200, 100 and 50.
 			/// </summary>
 			private void fastToolStripMenuItem_Click(object sender, EventArgs e)
 		{
@@ -623,7 +622,7 @@ namespace LifeBiz {
 			if (gamespeed == 3)
 			{
 				lbSpeed.Text = "Game Speed: Fast";
-				timerEducation.Interval = 200;
+				timerEducation.Interval = 50;
 				timerAssistant.Interval = 500;
 				timerExtra.Interval = 1500;
 				timerMonth.Interval = 2000;
@@ -652,7 +651,7 @@ namespace LifeBiz {
 			if (gamespeed == 3)
 			{
 				lbSpeed.Text = "Game Speed: Fast";
-				timerEducation.Interval = 200;
+				timerEducation.Interval = 50;
 				timerAssistant.Interval = 500;
 				timerExtra.Interval = 1500;
 				timerMonth.Interval = 2000;
@@ -681,7 +680,7 @@ namespace LifeBiz {
 			if (gamespeed == 3)
 			{
 				lbSpeed.Text = "Game Speed: Fast";
-				timerEducation.Interval = 200;
+				timerEducation.Interval = 50;
 				timerAssistant.Interval = 500;
 				timerExtra.Interval = 1500;
 				timerMonth.Interval = 2000;

@@ -421,7 +421,7 @@ namespace LifeBiz
         private void fasterToolStripMenuItem_Click(object sender, EventArgs e)
         {
             lbSpeed.Text = "Game Speed: Fast";
-            timerEducation.Interval = 100;
+            timerEducation.Interval = 25;
             timerAssistant.Interval = 250;
             timerExtra.Interval = 750;
             timerMonth.Interval = 1000;
@@ -666,7 +666,8 @@ namespace LifeBiz
 
         /// <summary>
         /// Repair cost is the value per condition point times the points missing. Car.Condition is
-        /// nonzero here, since the check above requires it and it is a divisor.
+        /// a divisor and never 0 while a car is owned: the shop sells at 15 or more, wear stops at
+        /// 10 and CarTearDown sells the car below 15.
         /// </summary>
         private void btnCarRepair_Click(object sender, EventArgs e)
         {

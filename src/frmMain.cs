@@ -116,12 +116,12 @@ namespace LifeBiz
 				txtCash.Text = System.Convert.ToString( Human.Cash ) + " $";
 			}
 			
-			// The four timers scale together with game speed. Fast halves the Normal intervals for
-			// all but education.
+			// The four timers scale together with game speed. Fast halves the Normal intervals and
+			// Slow doubles them.
 			if( gamespeed == 3 )
 			{
 				lbSpeed.Text = "Game Speed: Fast";
-				timerEducation.Interval = 200;
+				timerEducation.Interval = 50;
 				timerAssistant.Interval = 500;
 				timerExtra.Interval = 1500;
 				timerMonth.Interval = 2000;
@@ -442,7 +442,7 @@ namespace LifeBiz
 					lbCarCondition.Text = "Condition: "+Car.Condition.ToString()+"%";
 					lbCarHP.Text = "HorsePower: "+Car.HP.ToString();
 					lbCarValue.Text = "Value: "+Car.Value.ToString()+" $";
-					if( Car.Own && Car.Condition < 25 )
+					if( Car.Own && Car.Condition >= 20 && Car.Condition < 25 )
 					{
 						WriteTought( "Hey, I need to fix my car. Or else it's getting scrapped.." );
 					}

@@ -753,10 +753,10 @@ namespace LifeBiz.Tests
         {
             using (frmMain f = NewMain())
             {
-                foreach (var s in new[] { Tuple.Create("fastToolStripMenuItem", "Fast", new[] { 200, 500, 1500, 2000 }),
+                foreach (var s in new[] { Tuple.Create("fastToolStripMenuItem", "Fast", new[] { 50, 500, 1500, 2000 }),
                     Tuple.Create("normalToolStripMenuItem", "Normal", new[] { 100, 1000, 3000, 4000 }),
                     Tuple.Create("slowToolStripMenuItem", "Slow", new[] { 200, 2000, 6000, 8000 }),
-                    Tuple.Create("fasterToolStripMenuItem", "Fast", new[] { 100, 250, 750, 1000 }) })
+                    Tuple.Create("fasterToolStripMenuItem", "Fast", new[] { 25, 250, 750, 1000 }) })
                 {
                     Ui.Click(f, s.Item1);
                     Assert.Equal("Game Speed: " + s.Item2, Text(f, "lbSpeed"));
