@@ -14,7 +14,7 @@ namespace LifeBiz
         private System.Windows.Forms.MenuStrip menuStrip;
         private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem yesToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem exitYesToolStripMenuItem;
         public System.Windows.Forms.TextBox txtCash;
         private System.Windows.Forms.Label lbYear;
         private System.Windows.Forms.Timer timerMonth;
@@ -29,8 +29,8 @@ namespace LifeBiz
         private System.Windows.Forms.Timer timerExtra;
         private System.Windows.Forms.ToolStripMenuItem optionToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem alwaysOnTopToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem yesToolStripMenuItem1;
-        private System.Windows.Forms.ToolStripMenuItem noToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem alwaysOnTopYesToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem alwaysOnTopNoToolStripMenuItem;
         private System.Windows.Forms.GroupBox grBoxStocks;
         private System.Windows.Forms.Button btnStockSell;
         private System.Windows.Forms.Button btnStockBuy;
@@ -77,14 +77,14 @@ namespace LifeBiz
         private System.Windows.Forms.ToolStripMenuItem enableToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem musicToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem enabledToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem onToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem musicOnToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem gameSpeedToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem fastToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem normalToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem slowToolStripMenuItem;
         private System.Windows.Forms.Label lbSpeed;
-        private System.Windows.Forms.Label lbdiffi;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Label lbDifficulty;
+        private System.Windows.Forms.Button btnHospital;
         private System.Windows.Forms.Button btnShoppingMall;
         private System.Windows.Forms.Button btnSwitchToCasino;
         private System.Windows.Forms.GroupBox grBoxCasino;
@@ -99,8 +99,8 @@ namespace LifeBiz
         private System.Windows.Forms.ListBox lbGuessNumberBet;
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.ToolStripMenuItem showInfoValuesToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem onToolStripMenuItem1;
-        private System.Windows.Forms.ToolStripMenuItem offToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem showInfoValuesOnToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem showInfoValuesOffToolStripMenuItem;
         private System.Windows.Forms.TextBox lbToughts;
         private System.Windows.Forms.ToolStripMenuItem pauseToolStripMenuItem;
         private System.Windows.Forms.GroupBox grBoxEH;
@@ -109,13 +109,13 @@ namespace LifeBiz
         private System.Windows.Forms.Button btnWithdrawall;
         private System.Windows.Forms.Button btn25000;
         private System.Windows.Forms.Button btn5000;
-        private System.Windows.Forms.Button btn100;
+        private System.Windows.Forms.Button btn500;
         private System.Windows.Forms.Label lbClear;
         private System.Windows.Forms.Button btnWithdraw;
         private System.Windows.Forms.Button btnDeposit;
         public System.Windows.Forms.TextBox txtInnOut;
         private System.Windows.Forms.Label lbBalance;
-        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label lbHideValues;
         private System.Windows.Forms.Button btnUpgradeHouse;
         private System.Windows.Forms.Label lbHouseExp;
         private System.Windows.Forms.Label lbHouse;
@@ -195,11 +195,11 @@ namespace LifeBiz
             this.menuStrip = new System.Windows.Forms.MenuStrip();
             this.fileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.yesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.exitYesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.optionToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.alwaysOnTopToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.yesToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.noToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.alwaysOnTopYesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.alwaysOnTopNoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.jobSettingsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.jobCashGoesIntoAccountToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.enableToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -209,11 +209,11 @@ namespace LifeBiz
             this.slowToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.fasterToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.showInfoValuesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.onToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.offToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.showInfoValuesOnToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.showInfoValuesOffToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.musicToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.enabledToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.onToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.musicOnToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.pauseToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.helpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.aboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -240,7 +240,7 @@ namespace LifeBiz
             this.lbNeedFood = new System.Windows.Forms.Label();
             this.prgHunger = new System.Windows.Forms.ProgressBar();
             this.lbSpeed = new System.Windows.Forms.Label();
-            this.lbdiffi = new System.Windows.Forms.Label();
+            this.lbDifficulty = new System.Windows.Forms.Label();
             this.lbUsing = new System.Windows.Forms.Label();
             this.lbUsing2 = new System.Windows.Forms.Label();
             this.lbUsing3 = new System.Windows.Forms.Label();
@@ -248,7 +248,7 @@ namespace LifeBiz
             this.lbUsing5 = new System.Windows.Forms.Label();
             this.grBoxOther = new System.Windows.Forms.GroupBox();
             this.btnJobSelector = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
+            this.btnHospital = new System.Windows.Forms.Button();
             this.btnShoppingMall = new System.Windows.Forms.Button();
             this.lbToughts = new System.Windows.Forms.TextBox();
             this.txtCMD = new System.Windows.Forms.TextBox();
@@ -264,7 +264,7 @@ namespace LifeBiz
             this.txtInnOut = new System.Windows.Forms.TextBox();
             this.lbBankInnAll = new System.Windows.Forms.Label();
             this.lbClear = new System.Windows.Forms.Label();
-            this.btn100 = new System.Windows.Forms.Button();
+            this.btn500 = new System.Windows.Forms.Button();
             this.btn5000 = new System.Windows.Forms.Button();
             this.btn25000 = new System.Windows.Forms.Button();
             this.btnDeposit = new System.Windows.Forms.Button();
@@ -363,7 +363,7 @@ namespace LifeBiz
             this.btnSwitchToStock = new System.Windows.Forms.Button();
             this.lbUpdate = new System.Windows.Forms.Label();
             this.lbLink = new System.Windows.Forms.LinkLabel();
-            this.label5 = new System.Windows.Forms.Label();
+            this.lbHideValues = new System.Windows.Forms.Label();
             this.lbDebug1 = new System.Windows.Forms.Label();
             this.lbDebug2 = new System.Windows.Forms.Label();
             this.lbDebug3 = new System.Windows.Forms.Label();
@@ -414,15 +414,15 @@ namespace LifeBiz
             // exitToolStripMenuItem
             // 
             this.exitToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.yesToolStripMenuItem});
+            this.exitYesToolStripMenuItem});
             this.exitToolStripMenuItem.Name = "exitToolStripMenuItem";
             this.exitToolStripMenuItem.Text = "Exit";
             // 
-            // yesToolStripMenuItem
+            // exitYesToolStripMenuItem
             // 
-            this.yesToolStripMenuItem.Name = "yesToolStripMenuItem";
-            this.yesToolStripMenuItem.Text = "Yes";
-            this.yesToolStripMenuItem.Click += new System.EventHandler(this.yesToolStripMenuItem_Click);
+            this.exitYesToolStripMenuItem.Name = "exitYesToolStripMenuItem";
+            this.exitYesToolStripMenuItem.Text = "Yes";
+            this.exitYesToolStripMenuItem.Click += new System.EventHandler(this.exitYesToolStripMenuItem_Click);
             // 
             // optionToolStripMenuItem
             // 
@@ -439,22 +439,22 @@ namespace LifeBiz
             // alwaysOnTopToolStripMenuItem
             // 
             this.alwaysOnTopToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.yesToolStripMenuItem1,
-            this.noToolStripMenuItem});
+            this.alwaysOnTopYesToolStripMenuItem,
+            this.alwaysOnTopNoToolStripMenuItem});
             this.alwaysOnTopToolStripMenuItem.Name = "alwaysOnTopToolStripMenuItem";
             this.alwaysOnTopToolStripMenuItem.Text = "Always on top";
             // 
-            // yesToolStripMenuItem1
+            // alwaysOnTopYesToolStripMenuItem
             // 
-            this.yesToolStripMenuItem1.Name = "yesToolStripMenuItem1";
-            this.yesToolStripMenuItem1.Text = "Yes";
-            this.yesToolStripMenuItem1.Click += new System.EventHandler(this.yesToolStripMenuItem1_Click);
+            this.alwaysOnTopYesToolStripMenuItem.Name = "alwaysOnTopYesToolStripMenuItem";
+            this.alwaysOnTopYesToolStripMenuItem.Text = "Yes";
+            this.alwaysOnTopYesToolStripMenuItem.Click += new System.EventHandler(this.alwaysOnTopYesToolStripMenuItem_Click);
             // 
-            // noToolStripMenuItem
+            // alwaysOnTopNoToolStripMenuItem
             // 
-            this.noToolStripMenuItem.Name = "noToolStripMenuItem";
-            this.noToolStripMenuItem.Text = "No";
-            this.noToolStripMenuItem.Click += new System.EventHandler(this.noToolStripMenuItem_Click);
+            this.alwaysOnTopNoToolStripMenuItem.Name = "alwaysOnTopNoToolStripMenuItem";
+            this.alwaysOnTopNoToolStripMenuItem.Text = "No";
+            this.alwaysOnTopNoToolStripMenuItem.Click += new System.EventHandler(this.alwaysOnTopNoToolStripMenuItem_Click);
             // 
             // jobSettingsToolStripMenuItem
             // 
@@ -513,22 +513,22 @@ namespace LifeBiz
             // showInfoValuesToolStripMenuItem
             // 
             this.showInfoValuesToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.onToolStripMenuItem1,
-            this.offToolStripMenuItem});
+            this.showInfoValuesOnToolStripMenuItem,
+            this.showInfoValuesOffToolStripMenuItem});
             this.showInfoValuesToolStripMenuItem.Name = "showInfoValuesToolStripMenuItem";
             this.showInfoValuesToolStripMenuItem.Text = "Show Info Values";
             // 
-            // onToolStripMenuItem1
+            // showInfoValuesOnToolStripMenuItem
             // 
-            this.onToolStripMenuItem1.Name = "onToolStripMenuItem1";
-            this.onToolStripMenuItem1.Text = "On";
-            this.onToolStripMenuItem1.Click += new System.EventHandler(this.onToolStripMenuItem1_Click);
+            this.showInfoValuesOnToolStripMenuItem.Name = "showInfoValuesOnToolStripMenuItem";
+            this.showInfoValuesOnToolStripMenuItem.Text = "On";
+            this.showInfoValuesOnToolStripMenuItem.Click += new System.EventHandler(this.showInfoValuesOnToolStripMenuItem_Click);
             // 
-            // offToolStripMenuItem
+            // showInfoValuesOffToolStripMenuItem
             // 
-            this.offToolStripMenuItem.Name = "offToolStripMenuItem";
-            this.offToolStripMenuItem.Text = "Off";
-            this.offToolStripMenuItem.Click += new System.EventHandler(this.offToolStripMenuItem_Click);
+            this.showInfoValuesOffToolStripMenuItem.Name = "showInfoValuesOffToolStripMenuItem";
+            this.showInfoValuesOffToolStripMenuItem.Text = "Off";
+            this.showInfoValuesOffToolStripMenuItem.Click += new System.EventHandler(this.showInfoValuesOffToolStripMenuItem_Click);
             // 
             // musicToolStripMenuItem
             // 
@@ -540,16 +540,16 @@ namespace LifeBiz
             // enabledToolStripMenuItem
             // 
             this.enabledToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.onToolStripMenuItem});
+            this.musicOnToolStripMenuItem});
             this.enabledToolStripMenuItem.Name = "enabledToolStripMenuItem";
             this.enabledToolStripMenuItem.Text = "Enabled";
             this.enabledToolStripMenuItem.Click += new System.EventHandler(this.enabledToolStripMenuItem_Click);
             // 
-            // onToolStripMenuItem
+            // musicOnToolStripMenuItem
             // 
-            this.onToolStripMenuItem.Name = "onToolStripMenuItem";
-            this.onToolStripMenuItem.Text = "On";
-            this.onToolStripMenuItem.Click += new System.EventHandler(this.onToolStripMenuItem_Click);
+            this.musicOnToolStripMenuItem.Name = "musicOnToolStripMenuItem";
+            this.musicOnToolStripMenuItem.Text = "On";
+            this.musicOnToolStripMenuItem.Click += new System.EventHandler(this.musicOnToolStripMenuItem_Click);
             // 
             // pauseToolStripMenuItem
             // 
@@ -573,7 +573,7 @@ namespace LifeBiz
             // 
             this.aboutToolStripMenuItem.Name = "aboutToolStripMenuItem";
             this.aboutToolStripMenuItem.Text = "About";
-            this.aboutToolStripMenuItem.Click += new System.EventHandler(this.aboutToolStripMenuItem_Click_1);
+            this.aboutToolStripMenuItem.Click += new System.EventHandler(this.aboutToolStripMenuItem_Click);
             // 
             // visitCaldeTorToolStripMenuItem
             // 
@@ -643,7 +643,7 @@ namespace LifeBiz
             this.grBoxInfo.Controls.Add(this.lbNeedFood);
             this.grBoxInfo.Controls.Add(this.prgHunger);
             this.grBoxInfo.Controls.Add(this.lbSpeed);
-            this.grBoxInfo.Controls.Add(this.lbdiffi);
+            this.grBoxInfo.Controls.Add(this.lbDifficulty);
             this.grBoxInfo.Controls.Add(this.lbUsing);
             this.grBoxInfo.Controls.Add(this.lbUsing2);
             this.grBoxInfo.Controls.Add(this.lbUsing3);
@@ -760,14 +760,14 @@ namespace LifeBiz
             this.lbSpeed.TabIndex = 12;
             this.lbSpeed.Text = "Game Speed: Normal";
             // 
-            // lbdiffi
+            // lbDifficulty
             // 
-            this.lbdiffi.AutoSize = true;
-            this.lbdiffi.Location = new System.Drawing.Point(134, 150);
-            this.lbdiffi.Name = "lbdiffi";
-            this.lbdiffi.Size = new System.Drawing.Size(104, 13);
-            this.lbdiffi.TabIndex = 13;
-            this.lbdiffi.Text = "Difficulty: Easy";
+            this.lbDifficulty.AutoSize = true;
+            this.lbDifficulty.Location = new System.Drawing.Point(134, 150);
+            this.lbDifficulty.Name = "lbDifficulty";
+            this.lbDifficulty.Size = new System.Drawing.Size(104, 13);
+            this.lbDifficulty.TabIndex = 13;
+            this.lbDifficulty.Text = "Difficulty: Easy";
             // 
             // lbUsing
             // 
@@ -817,7 +817,7 @@ namespace LifeBiz
             // grBoxOther
             // 
             this.grBoxOther.Controls.Add(this.btnJobSelector);
-            this.grBoxOther.Controls.Add(this.button1);
+            this.grBoxOther.Controls.Add(this.btnHospital);
             this.grBoxOther.Controls.Add(this.btnShoppingMall);
             this.grBoxOther.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.grBoxOther.ForeColor = System.Drawing.Color.White;
@@ -842,19 +842,19 @@ namespace LifeBiz
             this.btnJobSelector.UseVisualStyleBackColor = false;
             this.btnJobSelector.Click += new System.EventHandler(this.btnJobSelector_Click);
             // 
-            // button1
+            // btnHospital
             // 
-            this.button1.BackColor = System.Drawing.Color.LightSlateGray;
-            this.button1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.button1.ForeColor = System.Drawing.Color.White;
-            this.button1.Location = new System.Drawing.Point(127, 19);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(117, 24);
-            this.button1.TabIndex = 21;
-            this.button1.Text = "Hospital";
-            this.button1.UseVisualStyleBackColor = false;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btnHospital.BackColor = System.Drawing.Color.LightSlateGray;
+            this.btnHospital.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnHospital.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnHospital.ForeColor = System.Drawing.Color.White;
+            this.btnHospital.Location = new System.Drawing.Point(127, 19);
+            this.btnHospital.Name = "btnHospital";
+            this.btnHospital.Size = new System.Drawing.Size(117, 24);
+            this.btnHospital.TabIndex = 21;
+            this.btnHospital.Text = "Hospital";
+            this.btnHospital.UseVisualStyleBackColor = false;
+            this.btnHospital.Click += new System.EventHandler(this.btnHospital_Click);
             // 
             // btnShoppingMall
             // 
@@ -959,7 +959,7 @@ namespace LifeBiz
             this.grBoxEH.Controls.Add(this.txtInnOut);
             this.grBoxEH.Controls.Add(this.lbBankInnAll);
             this.grBoxEH.Controls.Add(this.lbClear);
-            this.grBoxEH.Controls.Add(this.btn100);
+            this.grBoxEH.Controls.Add(this.btn500);
             this.grBoxEH.Controls.Add(this.btn5000);
             this.grBoxEH.Controls.Add(this.btn25000);
             this.grBoxEH.Controls.Add(this.btnDeposit);
@@ -1054,19 +1054,19 @@ namespace LifeBiz
             this.lbClear.MouseEnter += new System.EventHandler(this.lbClear_MouseEnter);
             this.lbClear.MouseLeave += new System.EventHandler(this.lbClear_MouseLeave);
             // 
-            // btn100
+            // btn500
             // 
-            this.btn100.BackColor = System.Drawing.Color.LightSlateGray;
-            this.btn100.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btn100.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.btn100.ForeColor = System.Drawing.Color.White;
-            this.btn100.Location = new System.Drawing.Point(6, 73);
-            this.btn100.Name = "btn100";
-            this.btn100.Size = new System.Drawing.Size(90, 22);
-            this.btn100.TabIndex = 37;
-            this.btn100.Text = "+ 500 $";
-            this.btn100.UseVisualStyleBackColor = false;
-            this.btn100.Click += new System.EventHandler(this.btn100_Click);
+            this.btn500.BackColor = System.Drawing.Color.LightSlateGray;
+            this.btn500.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btn500.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btn500.ForeColor = System.Drawing.Color.White;
+            this.btn500.Location = new System.Drawing.Point(6, 73);
+            this.btn500.Name = "btn500";
+            this.btn500.Size = new System.Drawing.Size(90, 22);
+            this.btn500.TabIndex = 37;
+            this.btn500.Text = "+ 500 $";
+            this.btn500.UseVisualStyleBackColor = false;
+            this.btn500.Click += new System.EventHandler(this.btn500_Click);
             // 
             // btn5000
             // 
@@ -2233,17 +2233,17 @@ namespace LifeBiz
             this.lbLink.Visible = false;
             this.lbLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lbLink_LinkClicked);
             // 
-            // label5
+            // lbHideValues
             // 
-            this.label5.AutoSize = true;
-            this.label5.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.label5.ForeColor = System.Drawing.Color.White;
-            this.label5.Location = new System.Drawing.Point(12, 440);
-            this.label5.Name = "label5";
-            this.label5.Size = new System.Drawing.Size(80, 13);
-            this.label5.TabIndex = 136;
-            this.label5.Text = "Hide values";
-            this.label5.Click += new System.EventHandler(this.label5_Click);
+            this.lbHideValues.AutoSize = true;
+            this.lbHideValues.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.lbHideValues.ForeColor = System.Drawing.Color.White;
+            this.lbHideValues.Location = new System.Drawing.Point(12, 440);
+            this.lbHideValues.Name = "lbHideValues";
+            this.lbHideValues.Size = new System.Drawing.Size(80, 13);
+            this.lbHideValues.TabIndex = 136;
+            this.lbHideValues.Text = "Hide values";
+            this.lbHideValues.Click += new System.EventHandler(this.lbHideValues_Click);
             // 
             // lbDebug1
             // 
@@ -2299,7 +2299,7 @@ namespace LifeBiz
             this.Controls.Add(this.grBoxCasino);
             this.Controls.Add(this.lbUpdate);
             this.Controls.Add(this.lbLink);
-            this.Controls.Add(this.label5);
+            this.Controls.Add(this.lbHideValues);
             this.Controls.Add(this.lbDebug1);
             this.Controls.Add(this.lbDebug2);
             this.Controls.Add(this.lbDebug3);

@@ -469,7 +469,7 @@ namespace LifeBiz {
 			lbBought.Text = "Bought Value: " + Apple.BoughtValue + " $";		
 		}
 
-		private void label5_Click(object sender, EventArgs e)
+		private void lbHideValues_Click(object sender, EventArgs e)
 		{
 			// Form.ActiveForm is null when no form of the app has focus, and this line then
 			// throws.
@@ -504,7 +504,7 @@ namespace LifeBiz {
 			Process.Start("http://www.game-studio.example/gamebiz/");
 		}
 
-		private void aboutToolStripMenuItem_Click_1(object sender, EventArgs e)
+		private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			// ShowDialog does not dispose the form when it closes, so Dispose is called here.
 			frmAbout about = new frmAbout();
@@ -596,17 +596,17 @@ namespace LifeBiz {
 
         private System.Media.SoundPlayer Music = new System.Media.SoundPlayer(Properties.Resources.acoustic);
 
-        private void onToolStripMenuItem_Click(object sender, EventArgs e)
+        private void musicOnToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (onToolStripMenuItem.Text == "On")
+            if (musicOnToolStripMenuItem.Text == "On")
             {
                 Music.PlayLooping();
-                onToolStripMenuItem.Text = "Off";
+                musicOnToolStripMenuItem.Text = "Off";
             }
             else
             {
                 Music.Stop();
-                onToolStripMenuItem.Text = "On";
+                musicOnToolStripMenuItem.Text = "On";
             }
         }
 
@@ -703,7 +703,7 @@ namespace LifeBiz {
 			}
 		}
 
-		private void button1_Click(object sender, EventArgs e)
+		private void btnHospital_Click(object sender, EventArgs e)
 		{
 			paused = true;
 			frmHospital hospital = new frmHospital();

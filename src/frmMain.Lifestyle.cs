@@ -210,12 +210,12 @@ namespace LifeBiz
             }
         }
 
-        private void onToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void showInfoValuesOnToolStripMenuItem_Click(object sender, EventArgs e)
         {
             InfoVaues = true;
         }
 
-        private void offToolStripMenuItem_Click(object sender, EventArgs e)
+        private void showInfoValuesOffToolStripMenuItem_Click(object sender, EventArgs e)
         {
             InfoVaues = false;
             lbNeedFood.Text = "Hunger:";

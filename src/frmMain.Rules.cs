@@ -535,7 +535,7 @@ namespace LifeBiz
 		}
 		#endregion CANCEROUS CELLS
 		
-		void yesToolStripMenuItem_Click(object sender, EventArgs e)
+		void exitYesToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			Close();
 		}
@@ -707,11 +707,11 @@ namespace LifeBiz
 			lbToughts.ScrollToCaret();
 		}
 		
-		void yesToolStripMenuItem1_Click(object sender, EventArgs e)
+		void alwaysOnTopYesToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			Form.ActiveForm.TopMost = true;
 		}
-		void noToolStripMenuItem_Click(object sender, EventArgs e)
+		void alwaysOnTopNoToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			Form.ActiveForm.TopMost = false;
 		}

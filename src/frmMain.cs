@@ -104,14 +104,14 @@ namespace LifeBiz
 			// Set Money
 			if( difficulty == 1 )
 			{
-				lbdiffi.Text = "Difficulty: Easy";
+				lbDifficulty.Text = "Difficulty: Easy";
 				Human.Cash = 15000;
 				txtCash.Text = System.Convert.ToString( Human.Cash ) + " $";
 			}
 			
 			if( difficulty == 2 )
 			{
-				lbdiffi.Text = "Difficulty: Medium";
+				lbDifficulty.Text = "Difficulty: Medium";
 				Human.Cash = 7500;
 				txtCash.Text = System.Convert.ToString( Human.Cash ) + " $";
 			}
@@ -612,9 +612,8 @@ namespace LifeBiz
 			this.Bank.InnOut = 0;
 			this.txtInnOut.Text = this.Bank.InnOut.ToString();
 		}
-		void btn100_Click(object sender, EventArgs e)
+		void btn500_Click(object sender, EventArgs e)
 		{
-			// This button adds 500, not 100.
 			this.Bank.InnOut += 500;
 			this.txtInnOut.Text = this.Bank.InnOut.ToString();
 		}

@@ -4,7 +4,7 @@ using Xunit;
 namespace LifeBiz.Tests
 {
     /// <summary>
-    /// frmJobSelector and frmHospital, opened from frmMain's btnJobSelector and button1.
+    /// frmJobSelector and frmHospital, opened from frmMain's btnJobSelector and btnHospital.
     /// </summary>
     public class JobHospitalTests : System.IDisposable
     {
@@ -53,7 +53,7 @@ namespace LifeBiz.Tests
 
         static string Buy(frmMain main, string item)
         {
-            return Use(main, "button1", "listHospital", item, "btnBuy");
+            return Use(main, "btnHospital", "listHospital", item, "btnBuy");
         }
 
         [Fact]

@@ -415,7 +415,7 @@ namespace LifeBiz.Tests
                 Bank bank = Ui.Get<Bank>(f, "Bank");
                 Human.Cash = 6000;
                 Ui.Click(f, "btn5000");
-                Ui.Click(f, "btn100");
+                Ui.Click(f, "btn500");
                 Assert.Equal("5500", Text(f, "txtInnOut"));
                 Ui.Click(f, "btnDeposit");
                 Assert.Equal(500u, Human.Cash);
@@ -794,11 +794,11 @@ namespace LifeBiz.Tests
         {
             using (frmMain f = NewMain())
             {
-                Ui.Click(f, "onToolStripMenuItem1");
+                Ui.Click(f, "showInfoValuesOnToolStripMenuItem");
                 Ui.Tick(f, "timer300");
                 Assert.Equal("Hunger: 400.", Text(f, "lbNeedFood"));
                 Assert.Equal("Happiness: 400.", Text(f, "lbNeedHappy"));
-                Ui.Click(f, "offToolStripMenuItem");
+                Ui.Click(f, "showInfoValuesOffToolStripMenuItem");
                 Ui.Tick(f, "timer300");
                 Assert.Equal("Hunger:", Text(f, "lbNeedFood"));
                 Assert.Equal("Happiness:", Text(f, "lbNeedHappy"));
@@ -810,10 +810,10 @@ namespace LifeBiz.Tests
         {
             using (frmMain f = NewMain())
             {
-                Ui.Click(f, "onToolStripMenuItem");
-                Assert.Equal("Off", Text(f, "onToolStripMenuItem"));
-                Ui.Click(f, "onToolStripMenuItem");
-                Assert.Equal("On", Text(f, "onToolStripMenuItem"));
+                Ui.Click(f, "musicOnToolStripMenuItem");
+                Assert.Equal("Off", Text(f, "musicOnToolStripMenuItem"));
+                Ui.Click(f, "musicOnToolStripMenuItem");
+                Assert.Equal("On", Text(f, "musicOnToolStripMenuItem"));
             }
         }
 
@@ -849,9 +849,9 @@ namespace LifeBiz.Tests
             WithShownMain(f =>
             {
                 MakeActive(f);
-                Ui.Click(f, "yesToolStripMenuItem1");
+                Ui.Click(f, "alwaysOnTopYesToolStripMenuItem");
                 Assert.True(f.TopMost);
-                Ui.Click(f, "noToolStripMenuItem");
+                Ui.Click(f, "alwaysOnTopNoToolStripMenuItem");
                 Assert.False(f.TopMost);
             });
         }
@@ -861,7 +861,7 @@ namespace LifeBiz.Tests
         {
             using (frmMain f = NewMain())
             {
-                Ui.Click(f, "yesToolStripMenuItem");
+                Ui.Click(f, "exitYesToolStripMenuItem");
                 Assert.True(f.IsDisposed);
             }
         }
@@ -888,7 +888,7 @@ namespace LifeBiz.Tests
             WithShownMain(f =>
             {
                 MakeActive(f);
-                Ui.Click(f, "label5");
+                Ui.Click(f, "lbHideValues");
                 Assert.Equal(465, f.Height);
             });
         }

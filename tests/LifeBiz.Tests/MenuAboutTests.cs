@@ -33,7 +33,7 @@ namespace LifeBiz.Tests
                 Assert.IsType<frmMenu>(menu);
                 Assert.True(easy && normal);
                 Assert.Equal("7500 $", Ui.Get<Control>(main, "txtCash").Text);
-                Assert.Equal("Difficulty: Medium", Ui.Get<Control>(main, "lbdiffi").Text);
+                Assert.Equal("Difficulty: Medium", Ui.Get<Control>(main, "lbDifficulty").Text);
                 Assert.Equal("Game Speed: Fast", Ui.Get<Control>(main, "lbSpeed").Text);
                 Assert.Equal(2000, Ui.Get<Timer>(main, "timerMonth").Interval);
                 Assert.False(frmMain.paused);
