@@ -14,18 +14,18 @@ namespace LifeBiz
         public uint Condition = 100;
         public uint Value = 50000;
         public uint EngineVolume = 0;
-        public uint _OrginalHP = 0;
-        public double _OrginalHPAddition = .0;
+        public uint _OriginalHP = 0;
+        public double _OriginalHPAddition = .0;
 
         /// <summary>
-        /// HP comes from the running multiplier times Condition, not from OrginalHP. With the
+        /// HP comes from the running multiplier times Condition, not from OriginalHP. With the
         /// default Condition of 100, the first call gives 0.5 * 100 = 50 HP. The multiplier builds
         /// up over calls, so calling an upgrade twice stacks its effect.
         /// </summary>
         public void CarUpgrade1()
         {
-            _OrginalHPAddition = _OrginalHPAddition + .5;
-            HP = System.Convert.ToUInt32(_OrginalHPAddition * Condition);
+            _OriginalHPAddition = _OriginalHPAddition + .5;
+            HP = System.Convert.ToUInt32(_OriginalHPAddition * Condition);
             Value = Value + 10500;
             // The CarSkill bonuses stack: skill above 30 adds 100 + 200 + 200 = 500 on top of the
             // base increase.
@@ -38,9 +38,9 @@ namespace LifeBiz
 
         public void CarUpgrade2()
         {
-            _OrginalHPAddition++;
+            _OriginalHPAddition++;
             // Convert.ToUInt32 rounds half to even, and it throws if the product is negative.
-            HP = System.Convert.ToUInt32(_OrginalHPAddition * Condition);
+            HP = System.Convert.ToUInt32(_OriginalHPAddition * Condition);
             Value = Value + 20500;
             if (frmMain.Human.CarSkill > 10) { Value = Value + 100; }
             if (frmMain.Human.CarSkill > 20) { Value = Value + 200; }
@@ -50,8 +50,8 @@ namespace LifeBiz
 
         public void CarUpgrade3()
         {
-            _OrginalHPAddition = _OrginalHPAddition + 1.5;
-            HP = System.Convert.ToUInt32(_OrginalHPAddition * Condition);
+            _OriginalHPAddition = _OriginalHPAddition + 1.5;
+            HP = System.Convert.ToUInt32(_OriginalHPAddition * Condition);
             Value = Value + 50500;
             if (frmMain.Human.CarSkill > 10) { Value = Value + 100; }
             if (frmMain.Human.CarSkill > 20) { Value = Value + 200; }
@@ -61,8 +61,8 @@ namespace LifeBiz
 
         public void CarUpgrade4()
         {
-            _OrginalHPAddition = _OrginalHPAddition + 1.5;
-            HP = System.Convert.ToUInt32(_OrginalHPAddition * Condition);
+            _OriginalHPAddition = _OriginalHPAddition + 1.5;
+            HP = System.Convert.ToUInt32(_OriginalHPAddition * Condition);
             Value = Value + 150500;
             if (frmMain.Human.CarSkill > 10) { Value = Value + 100; }
             if (frmMain.Human.CarSkill > 20) { Value = Value + 200; }
@@ -71,16 +71,16 @@ namespace LifeBiz
             if (frmMain.Human.CarSkill > 30) { Value = Value + 500; }
         }
 
-        public uint OrginalHP
+        public uint OriginalHP
         {
-            get { return _OrginalHP; }
-            set { _OrginalHP = value; }
+            get { return _OriginalHP; }
+            set { _OriginalHP = value; }
         }
 
-        public double OrginalHPAddition
+        public double OriginalHPAddition
         {
-            get { return _OrginalHPAddition; }
-            set { _OrginalHPAddition = value; }
+            get { return _OriginalHPAddition; }
+            set { _OriginalHPAddition = value; }
         }
 
 

@@ -25,8 +25,8 @@ namespace LifeBiz
         /// HP at 100% condition. Kept with its per-percent factor so the bought car can rebuild
         /// horsepower from a new condition.
         /// </summary>
-        public uint OrginalHP = 0;
-        public double OrginalHPAddition = 0;
+        public uint OriginalHP = 0;
+        public double OriginalHPAddition = 0;
 
         public frmCarShop()
         {
@@ -59,14 +59,14 @@ namespace LifeBiz
                     CarPrice = Condition * 350; //Random
                     lbPrice.Text = "Price: " + CarPrice.ToString() + " $";
 
-                    // HP is condition times OrginalHPAddition, rounded to the nearest whole
+                    // HP is condition times OriginalHPAddition, rounded to the nearest whole
                     // number. For example, 45% gives 45 * 1.6 = 72 hp. At 100% it would equal
-                    // OrginalHP, which is 160.
+                    // OriginalHP, which is 160.
                     HP = Convert.ToUInt32(Convert.ToDouble(Condition) * 1.6); //Random
-                    OrginalHPAddition = 1.6;
-                    // Must stay at 100 times OrginalHPAddition so that a full-condition car
+                    OriginalHPAddition = 1.6;
+                    // Must stay at 100 times OriginalHPAddition so that a full-condition car
                     // reaches exactly this value.
-                    OrginalHP = 160;
+                    OriginalHP = 160;
                     lbHP.Text = "HorsePower: " + HP.ToString();
 
                     lbCarDescription.Text = "A used 2004 Nissan Patrol, great family car. Value for the money, and a " + HP.ToString() + " hp diesel engine.";
@@ -82,8 +82,8 @@ namespace LifeBiz
                     lbPrice.Text = "Price: " + CarPrice.ToString() + " $";
 
                     HP = Convert.ToUInt32(Convert.ToDouble(Condition) * 1.8); //Random
-                    OrginalHPAddition = 1.8;
-                    OrginalHP = 180;
+                    OriginalHPAddition = 1.8;
+                    OriginalHP = 180;
                     lbHP.Text = "HorsePower: " + HP.ToString();
 
                     lbCarDescription.Text = "A used 1994 Volvo 850, safe family car. Value for the money, and a " + HP.ToString() + " hp petrol engine.";
@@ -100,8 +100,8 @@ namespace LifeBiz
                     lbPrice.Text = "Price: " + CarPrice.ToString() + " $";
 
                     HP = Convert.ToUInt32(Convert.ToDouble(Condition) * .53); //Random
-                    OrginalHPAddition = 0.53;
-                    OrginalHP = 53;
+                    OriginalHPAddition = 0.53;
+                    OriginalHP = 53;
                     lbHP.Text = "HorsePower: " + HP.ToString();
 
                     lbCarDescription.Text = "A used 1984 Lada, good car? Value for the money I think, and a " + HP.ToString() + " hp petrol engine.";
@@ -117,8 +117,8 @@ namespace LifeBiz
                     lbPrice.Text = "Price: " + CarPrice.ToString() + " $";
 
                     HP = Convert.ToUInt32(Convert.ToDouble(Condition) * .58); //Random
-                    OrginalHPAddition = 0.58;
-                    OrginalHP = 58;
+                    OriginalHPAddition = 0.58;
+                    OriginalHP = 58;
                     lbHP.Text = "HorsePower: " + HP.ToString();
 
                     lbCarDescription.Text = "A used 1986 Kadett, decent car. Value for the money I think, and a " + HP.ToString() + " hp petrol engine.";
@@ -134,8 +134,8 @@ namespace LifeBiz
                     lbPrice.Text = "Price: " + CarPrice.ToString() + " $";
 
                     HP = Convert.ToUInt32(Convert.ToDouble(Condition) * 1.15); //Random
-                    OrginalHPAddition = 1.15;
-                    OrginalHP = 115;
+                    OriginalHPAddition = 1.15;
+                    OriginalHP = 115;
                     lbHP.Text = "HorsePower: " + HP.ToString();
 
                     lbCarDescription.Text = "A used 1991 Volvo 240, decent car. Value for the money I think, and a " + HP.ToString() + " hp petrol engine.";
@@ -151,8 +151,8 @@ namespace LifeBiz
                     lbPrice.Text = "Price: " + CarPrice.ToString() + " $";
 
                     HP = Convert.ToUInt32(Convert.ToDouble(Condition) * 1.08); //Random
-                    OrginalHPAddition = 1.08;
-                    OrginalHP = 108;
+                    OriginalHPAddition = 1.08;
+                    OriginalHP = 108;
                     lbHP.Text = "HorsePower: " + HP.ToString();
 
                     lbCarDescription.Text = "A used 1989 E190, decent car. Value for the money, and a " + HP.ToString() + " hp petrol engine.";
@@ -174,8 +174,8 @@ namespace LifeBiz
                     lbPrice.Text = "Price: " + CarPrice.ToString() + " $";
 
                     HP = Convert.ToUInt32(Convert.ToDouble(Condition) * 1.4); //Random
-                    OrginalHPAddition = 1.4;
-                    OrginalHP = 140;
+                    OriginalHPAddition = 1.4;
+                    OriginalHP = 140;
                     lbHP.Text = "HorsePower: " + HP.ToString();
 
                     lbCarDescription.Text = "A brand new Mazda 6, decent car. Great car for the money, and a " + HP.ToString() + " hp petrol engine.";
@@ -190,10 +190,10 @@ namespace LifeBiz
                     CarPrice = Condition * 570; //Random
                     lbPrice.Text = "Price: " + CarPrice.ToString() + " $";
 
-                    // 100 * 3.9 gives 390, matching OrginalHP.
+                    // 100 * 3.9 gives 390, matching OriginalHP.
                     HP = Convert.ToUInt32(Convert.ToDouble(Condition) * 3.9); //Random
-                    OrginalHPAddition = 3.9;
-                    OrginalHP = 390;
+                    OriginalHPAddition = 3.9;
+                    OriginalHP = 390;
                     lbHP.Text = "HorsePower: " + HP.ToString();
 
                     lbCarDescription.Text = "A brand new Dodge Ram, decent car. Brutality for the money, and a " + HP.ToString() + " hp petrol engine.";
@@ -209,8 +209,8 @@ namespace LifeBiz
                     lbPrice.Text = "Price: " + CarPrice.ToString() + " $";
 
                     HP = Convert.ToUInt32(Convert.ToDouble(Condition) * 4.53); //Random
-                    OrginalHPAddition = 4.53;
-                    OrginalHP = 453;
+                    OriginalHPAddition = 4.53;
+                    OriginalHP = 453;
                     lbHP.Text = "HorsePower: " + HP.ToString();
 
                     lbCarDescription.Text = "A brand new Rolls Royce Phantom, decent car. Luxury for the money, and a " + HP.ToString() + " hp petrol engine.";
@@ -226,8 +226,8 @@ namespace LifeBiz
                     lbPrice.Text = "Price: " + CarPrice.ToString() + " $";
 
                     HP = Convert.ToUInt32(Convert.ToDouble(Condition) * 2.03); //Random
-                    OrginalHPAddition = 2.03;
-                    OrginalHP = 203;
+                    OriginalHPAddition = 2.03;
+                    OriginalHP = 203;
                     lbHP.Text = "HorsePower: " + HP.ToString();
 
                     lbCarDescription.Text = "A brand new Volvo V70, decent car. Safety for the money, and a " + HP.ToString() + " hp petrol engine.";
@@ -243,8 +243,8 @@ namespace LifeBiz
                     lbPrice.Text = "Price: " + CarPrice.ToString() + " $";
 
                     HP = Convert.ToUInt32(Convert.ToDouble(Condition) * 4.49); //Random
-                    OrginalHPAddition = 4.49;
-                    OrginalHP = 449;
+                    OriginalHPAddition = 4.49;
+                    OriginalHP = 449;
                     lbHP.Text = "HorsePower: " + HP.ToString();
 
                     lbCarDescription.Text = "A brand new Chevrolet Corvette, decent car. Speed for the money, and a " + HP.ToString() + " hp petrol engine.";
@@ -280,8 +280,8 @@ namespace LifeBiz
                 // Marks the bought car as new even when it came from the used list.
                 frmMain.Car.New = true;
                 frmMain.Car.EngineVolume = EngineVolume;
-                frmMain.Car.OrginalHP = OrginalHP;
-                frmMain.Car.OrginalHPAddition = OrginalHPAddition;
+                frmMain.Car.OriginalHP = OriginalHP;
+                frmMain.Car.OriginalHPAddition = OriginalHPAddition;
                 PurchaseSound.Play();
                 // Hiding the button uncovers the "Bought" label placed at the same spot in
                 // groupBox1, so it also blocks a second purchase from this screen.

@@ -101,7 +101,7 @@ namespace LifeBiz
         private System.Windows.Forms.ToolStripMenuItem showInfoValuesToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem showInfoValuesOnToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem showInfoValuesOffToolStripMenuItem;
-        private System.Windows.Forms.TextBox lbToughts;
+        private System.Windows.Forms.TextBox lbThoughts;
         private System.Windows.Forms.ToolStripMenuItem pauseToolStripMenuItem;
         private System.Windows.Forms.GroupBox grBoxEH;
         private System.Windows.Forms.Label label9;
@@ -250,7 +250,7 @@ namespace LifeBiz
             this.btnJobSelector = new System.Windows.Forms.Button();
             this.btnHospital = new System.Windows.Forms.Button();
             this.btnShoppingMall = new System.Windows.Forms.Button();
-            this.lbToughts = new System.Windows.Forms.TextBox();
+            this.lbThoughts = new System.Windows.Forms.TextBox();
             this.txtCMD = new System.Windows.Forms.TextBox();
             this.radioHome = new System.Windows.Forms.RadioButton();
             this.radioEconomyWork = new System.Windows.Forms.RadioButton();
@@ -870,18 +870,18 @@ namespace LifeBiz
             this.btnShoppingMall.UseVisualStyleBackColor = false;
             this.btnShoppingMall.Click += new System.EventHandler(this.btnShoppingMall_Click);
             // 
-            // lbToughts
+            // lbThoughts
             // 
-            this.lbToughts.BackColor = System.Drawing.Color.DimGray;
-            this.lbToughts.ForeColor = System.Drawing.Color.White;
-            this.lbToughts.Location = new System.Drawing.Point(12, 334);
-            this.lbToughts.Multiline = true;
-            this.lbToughts.Name = "lbToughts";
-            this.lbToughts.ReadOnly = true;
-            this.lbToughts.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.lbToughts.Size = new System.Drawing.Size(250, 72);
-            this.lbToughts.TabIndex = 23;
-            this.lbToughts.TextChanged += new System.EventHandler(this.lbToughts_TextChanged);
+            this.lbThoughts.BackColor = System.Drawing.Color.DimGray;
+            this.lbThoughts.ForeColor = System.Drawing.Color.White;
+            this.lbThoughts.Location = new System.Drawing.Point(12, 334);
+            this.lbThoughts.Multiline = true;
+            this.lbThoughts.Name = "lbThoughts";
+            this.lbThoughts.ReadOnly = true;
+            this.lbThoughts.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.lbThoughts.Size = new System.Drawing.Size(250, 72);
+            this.lbThoughts.TabIndex = 23;
+            this.lbThoughts.TextChanged += new System.EventHandler(this.lbThoughts_TextChanged);
             // 
             // txtCMD
             // 
@@ -2283,7 +2283,7 @@ namespace LifeBiz
             this.ClientSize = new System.Drawing.Size(870, 505);
             this.Controls.Add(this.grBoxInfo);
             this.Controls.Add(this.grBoxOther);
-            this.Controls.Add(this.lbToughts);
+            this.Controls.Add(this.lbThoughts);
             this.Controls.Add(this.txtCMD);
             this.Controls.Add(this.radioHome);
             this.Controls.Add(this.radioEconomyWork);

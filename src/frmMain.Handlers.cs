@@ -741,7 +741,7 @@ namespace LifeBiz {
 				{
 					Human.Cash -= 250;
 					lotteryticket = true;
-					WriteTought("Bought a lottery ticket, hope I win!");
+					WriteThought("Bought a lottery ticket, hope I win!");
 				}
 				else
 				{

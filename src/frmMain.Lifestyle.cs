@@ -21,9 +21,9 @@ namespace LifeBiz
         public static byte gamespeed = 2;
         public static byte difficulty = 1;
         public static bool PaymentIntoBank = false;
-        public static bool InfoVaues = false;
-        public static bool lbToughtsNormal = false;
-        public static byte lbToughtsNormalTime = 0;
+        public static bool InfoValues = false;
+        public static bool lbThoughtsNormal = false;
+        public static byte lbThoughtsNormalTime = 0;
         public static bool Transplant = false;
         public static byte TransplantTime = 0;
         public static string TransplantWhat = null;
@@ -152,7 +152,7 @@ namespace LifeBiz
                         prgHappiness.ForeColor = Color.Red;
                     }
                 }
-                if (InfoVaues == true)
+                if (InfoValues == true)
                 {
                     lbNeedFood.Text = "Hunger: " + prgHunger.Value.ToString() + ".";
                     lbNeedHappy.Text = "Happiness: " + prgHappiness.Value.ToString() + ".";
@@ -160,14 +160,14 @@ namespace LifeBiz
             }
             // The counter starts at 0 and the label reverts when it exceeds 4, so the highlight
             // lasts five ticks.
-            if (lbToughtsNormal == true)
+            if (lbThoughtsNormal == true)
             {
-                lbToughtsNormalTime++;
-                if (lbToughtsNormalTime > 4)
+                lbThoughtsNormalTime++;
+                if (lbThoughtsNormalTime > 4)
                 {
-                    lbToughtsNormal = false;
-                    lbToughts.BackColor = Color.DimGray;
-                    lbToughtsNormalTime = 0;
+                    lbThoughtsNormal = false;
+                    lbThoughts.BackColor = Color.DimGray;
+                    lbThoughtsNormalTime = 0;
                 }
             }
         }
@@ -196,28 +196,28 @@ namespace LifeBiz
                 RandomNumber = Convert.ToUInt32(random.Next(0, 25));
                 if (numGuessNumber.Value == RandomNumber)
                 {
-                    WriteTought("Yeah, I won!");
+                    WriteThought("Yeah, I won!");
                     Human.Cash += BetValue * 5;
                 }
                 else
                 {
-                    WriteTought("I just lost, " + BetValue.ToString() + " $");
+                    WriteThought("I just lost, " + BetValue.ToString() + " $");
                 }
             }
             else
             {
-                WriteTought("Oh I can't bet that much.");
+                WriteThought("Oh I can't bet that much.");
             }
         }
 
         private void showInfoValuesOnToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            InfoVaues = true;
+            InfoValues = true;
         }
 
         private void showInfoValuesOffToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            InfoVaues = false;
+            InfoValues = false;
             lbNeedFood.Text = "Hunger:";
             lbNeedHappy.Text = "Happiness:";
         }
@@ -291,15 +291,15 @@ namespace LifeBiz
                 // thought can be written in the same step.
                 if (random1.Next(0, 32) == 2)
                 {
-                    WriteTought("Ah, cigarette....");
+                    WriteThought("Ah, cigarette....");
                 }
                 if (random1.Next(0, 32) == 16)
                 {
-                    WriteTought("Mmm, my dialy doze of nichotine...");
+                    WriteThought("Mmm, my dialy doze of nichotine...");
                 }
                 if (random1.Next(0, 32) == 29)
                 {
-                    WriteTought("Took a cigarette.");
+                    WriteThought("Took a cigarette.");
                 }
                 // The addiction level rises by one per cigarette and stops at 50.
                 if (Human.SmokeAddictionLevel < 50)
@@ -312,7 +312,7 @@ namespace LifeBiz
                 Human.RemoveHappiness(4);
                 if (random1.Next(0, 16) == 2)
                 {
-                    WriteTought("I would really like a cigarette right now!!!");
+                    WriteThought("I would really like a cigarette right now!!!");
                 }
                 Human.SmokeAddictionLevel--;
             }
@@ -334,11 +334,11 @@ namespace LifeBiz
 
                 if (random1.Next(0, 16) == 2)
                 {
-                    WriteTought("Took some Beer.");
+                    WriteThought("Took some Beer.");
                 }
                 if (random1.Next(0, 16) == 12)
                 {
-                    WriteTought("Ah, good beer...");
+                    WriteThought("Ah, good beer...");
                 }
             }
             else
@@ -356,7 +356,7 @@ namespace LifeBiz
 
                     if (random1.Next(0, 8) == 2)
                     {
-                        WriteTought("Took some Wine.");
+                        WriteThought("Took some Wine.");
                     }
                 }
                 else
@@ -372,7 +372,7 @@ namespace LifeBiz
 
                         if (random1.Next(0, 8) == 2)
                         {
-                            WriteTought("Took some Vodka.");
+                            WriteThought("Took some Vodka.");
                         }
                     }
                     else
@@ -384,7 +384,7 @@ namespace LifeBiz
                         Human.RemoveHappiness(4);
                         if (random1.Next(0, 16) == 2)
                         {
-                            WriteTought("I would really like some alcohol!!!");
+                            WriteThought("I would really like some alcohol!!!");
                         }
                         Human.AlcoholAddictionLevel--;
                         return;
@@ -460,17 +460,17 @@ namespace LifeBiz
 
                 if (randomgain < 6)
                 {
-                    WriteTought("Lastnights party was okay. Spent " + randomprice.ToString() + " $");
+                    WriteThought("Lastnights party was okay. Spent " + randomprice.ToString() + " $");
                     return;
                 }
                 if (randomgain < 8)
                 {
-                    WriteTought("Lastnights party was good! Spent " + randomprice.ToString() + " $");
+                    WriteThought("Lastnights party was good! Spent " + randomprice.ToString() + " $");
                     return;
                 }
                 if (randomgain < 12)
                 {
-                    WriteTought("Wee! Had so much fun lastnight! Spent " + randomprice.ToString() + " $");
+                    WriteThought("Wee! Had so much fun lastnight! Spent " + randomprice.ToString() + " $");
                     return;
                 }
             }
@@ -480,12 +480,12 @@ namespace LifeBiz
                 // old" thought.
                 if (Human.Age > 54)
                 {
-                    WriteTought("No, I'm to old for that.");
+                    WriteThought("No, I'm to old for that.");
                     return;
                 }
                 if (Human.Cash < 300)
                 {
-                    WriteTought("I can't afford to party :(.");
+                    WriteThought("I can't afford to party :(.");
                     Human.RemoveHappiness(1);
                     return;
                 }
@@ -500,18 +500,18 @@ namespace LifeBiz
             {
                 Human.Cash -= 100;
                 Human.AddHappiness(20);
-                WriteTought("Really fun bowling!");
+                WriteThought("Really fun bowling!");
             }
             else
             {
                 if (Human.Age > 79)
                 {
-                    WriteTought("No, I'm to old for that.");
+                    WriteThought("No, I'm to old for that.");
                     return;
                 }
                 if (Human.Cash < 100)
                 {
-                    WriteTought("Can't afford bowling.");
+                    WriteThought("Can't afford bowling.");
                     return;
                 }
             }
@@ -526,13 +526,13 @@ namespace LifeBiz
                 Human.AddHappiness(15);
                 Human.BadFood += 5;
                 Human.Healthfood += 5;
-                WriteTought("Mmm!");
+                WriteThought("Mmm!");
             }
             else
             {
                 if (Human.Cash < 150)
                 {
-                    WriteTought("Can't afford going to a nice restaurant..");
+                    WriteThought("Can't afford going to a nice restaurant..");
                     return;
                 }
             }
@@ -678,9 +678,9 @@ namespace LifeBiz
                 uint repairValue1 = 0;
                 uint repairValue2 = 0;
                 Human.CarSkill++;
-                // HP is reset to OrginalHPAddition × 100, both before the cash check and again
+                // HP is reset to OriginalHPAddition × 100, both before the cash check and again
                 // after a successful repair.
-                double TempCalculations = Convert.ToDouble(Car.OrginalHPAddition * 100);
+                double TempCalculations = Convert.ToDouble(Car.OriginalHPAddition * 100);
                 Car.HP = Convert.ToUInt32(TempCalculations);
                 // Integer division. For example, Value 9000 at Condition 90 gives 100 per point, a
                 // repaired value of 10000, and a repair cost of 100 × 10 = 1000.
@@ -697,11 +697,11 @@ namespace LifeBiz
                     Car.New = true;
                     Car.Value = repairValue2;
                     Car.HP = Convert.ToUInt32(TempCalculations);
-                    WriteTought("Repaired my car today, paid " + repaircash.ToString() + " $");
+                    WriteThought("Repaired my car today, paid " + repaircash.ToString() + " $");
                 }
                 else
                 {
-                    WriteTought("Sorry, can't afford fixing my car.");
+                    WriteThought("Sorry, can't afford fixing my car.");
                 }
             }
         }
@@ -728,7 +728,7 @@ namespace LifeBiz
                 Human.Cash += Car.Value;
                 Car.ModelName = "";
                 // Car.Value is not cleared, so this message reports the amount just paid out.
-                WriteTought("Sold my car, got " + Car.Value.ToString() + " $");
+                WriteThought("Sold my car, got " + Car.Value.ToString() + " $");
                 Car.Tweak1 = false;
                 Car.Tweak2 = false;
                 Car.Tweak3 = false;
@@ -737,7 +737,7 @@ namespace LifeBiz
             }
             else
             {
-                WriteTought("Huh? Sell what?");
+                WriteThought("Huh? Sell what?");
             }
         }
 
@@ -760,7 +760,7 @@ namespace LifeBiz
                         Human.Cash -= 10000;
                         Car.Tweak1 = true;
                         btnUpgrade.Text = "Upgrade 2 - 20000 $";
-                        WriteTought("I just upgraded my car!");
+                        WriteThought("I just upgraded my car!");
                         Human.CarSkill += 1;
                         lbCarCondition.Text = "Condition: " + Car.Condition.ToString() + "%";
                         lbCarHP.Text = "HorsePower: " + Car.HP.ToString();
@@ -775,7 +775,7 @@ namespace LifeBiz
                         Human.Cash -= 20000;
                         Car.Tweak2 = true;
                         btnUpgrade.Text = "Upgrade 3 - 50000 $";
-                        WriteTought("I just upgraded my car!");
+                        WriteThought("I just upgraded my car!");
                         Human.CarSkill += 1;
                         lbCarCondition.Text = "Condition: " + Car.Condition.ToString() + "%";
                         lbCarHP.Text = "HorsePower: " + Car.HP.ToString();
@@ -790,7 +790,7 @@ namespace LifeBiz
                         Human.Cash -= 50000;
                         Car.Tweak3 = true;
                         btnUpgrade.Text = "Upgrade 4 - 150000 $";
-                        WriteTought("I just upgraded my car!");
+                        WriteThought("I just upgraded my car!");
                         Human.CarSkill += 1; ;
                         lbCarCondition.Text = "Condition: " + Car.Condition.ToString() + "%";
                         lbCarHP.Text = "HorsePower: " + Car.HP.ToString();
@@ -807,7 +807,7 @@ namespace LifeBiz
                         Human.Cash -= 150000;
                         btnUpgrade.Text = "Maximum Upgraded";
                         btnUpgrade.Enabled = false;
-                        WriteTought("I just upgraded my car! This ride is awesome!");
+                        WriteThought("I just upgraded my car! This ride is awesome!");
                         // The final upgrade raises CarSkill by two in total.
                         Human.CarSkill++;
                         Human.CarSkill += 1;
@@ -823,12 +823,12 @@ namespace LifeBiz
                 // message.
                 if (Car.Own == true && Car.Condition < 90)
                 {
-                    WriteTought("I need to fix my car first...");
+                    WriteThought("I need to fix my car first...");
                 }
             }
             if (Car.Own == false)
             {
-                WriteTought("I dont even own a car..");
+                WriteThought("I dont even own a car..");
             }
         }
 

@@ -18,7 +18,7 @@ namespace LifeBiz
 		{
 			if (random4.Next (0, 200) == 5 && Flu.Active == false)
 			{
-				lbToughts.Text = lbToughts.Text + Environment.NewLine + "*Cough*";
+				lbThoughts.Text = lbThoughts.Text + Environment.NewLine + "*Cough*";
 				Flu.Active = true;
 				Flu.Stage = 1;
 				Flu.Resistance = 10;
@@ -28,7 +28,7 @@ namespace LifeBiz
 			// flu at stage 2 with resistance 45.
 			if (random4.Next (0, 300) == 39 && Flu.Active == false)
 			{
-				lbToughts.Text = lbToughts.Text + Environment.NewLine + "*Cough* *Cough*";
+				lbThoughts.Text = lbThoughts.Text + Environment.NewLine + "*Cough* *Cough*";
 				Flu.Active = true;
 				Flu.Stage = 2;
 				Flu.Resistance = 45;
@@ -38,7 +38,7 @@ namespace LifeBiz
 			// resistance 80, which takes the most antibiotic doses to clear.
 			if (random4.Next (0, 600) == 88 && Flu.Active == false)
 			{
-				lbToughts.Text = lbToughts.Text + Environment.NewLine + "*Cough* *Cough*";
+				lbThoughts.Text = lbThoughts.Text + Environment.NewLine + "*Cough* *Cough*";
 				Flu.Active = true;
 				Flu.Stage = 4;
 				Flu.Resistance = 80;
@@ -48,7 +48,7 @@ namespace LifeBiz
 			//--------------HEPATITIS-----------------
 			if (random4.Next (0, 250) == 5 && Human.Hepatitisbooster > 125 && Hepatitis.Active == false)
 			{
-				lbToughts.Text = lbToughts.Text + Environment.NewLine + "Uhm, I don't feel so good.";
+				lbThoughts.Text = lbThoughts.Text + Environment.NewLine + "Uhm, I don't feel so good.";
 				Hepatitis.Active = true;
 				Hepatitis.Stage = 1;
 				Hepatitis.Resistance = 10;
@@ -58,7 +58,7 @@ namespace LifeBiz
 			// tier can only fire on a call where no lower tier has already set Active.
 			if (random4.Next (0, 250) == 5 && Human.Hepatitisbooster > 250 && Hepatitis.Active == false)
 			{
-				lbToughts.Text = lbToughts.Text + Environment.NewLine + "Ugh, I don't feel so good.";
+				lbThoughts.Text = lbThoughts.Text + Environment.NewLine + "Ugh, I don't feel so good.";
 				Hepatitis.Active = true;
 				Hepatitis.Stage = 2;
 				Hepatitis.Resistance = 50;
@@ -66,7 +66,7 @@ namespace LifeBiz
 			}
 			if (random4.Next (0, 250) == 5 && Human.Hepatitisbooster > 500 && Hepatitis.Active == false)
 			{
-				lbToughts.Text = lbToughts.Text + Environment.NewLine + "I feel weird, I should visit the doctor!";
+				lbThoughts.Text = lbThoughts.Text + Environment.NewLine + "I feel weird, I should visit the doctor!";
 				Hepatitis.Active = true;
 				Hepatitis.Stage = 3;
 				Hepatitis.Resistance = 100;
@@ -106,19 +106,19 @@ namespace LifeBiz
 					Flu.Stage = 0;
 					if (month < 3)
 					{
-						lbToughts.Text = lbToughts.Text + Environment.NewLine + "I think the flu is over, I feel much better.";
+						lbThoughts.Text = lbThoughts.Text + Environment.NewLine + "I think the flu is over, I feel much better.";
 					}
 					else if (month < 5)
 					{
-						lbToughts.Text = lbToughts.Text + Environment.NewLine + ":D I think I got rid of the flu.";
+						lbThoughts.Text = lbThoughts.Text + Environment.NewLine + ":D I think I got rid of the flu.";
 					}
 					else if (month < 8)
 					{
-						lbToughts.Text = lbToughts.Text + Environment.NewLine + "The flu is over, I feel fine now.";
+						lbThoughts.Text = lbThoughts.Text + Environment.NewLine + "The flu is over, I feel fine now.";
 					}
 					else if (month < 12)
 					{
-						lbToughts.Text = lbToughts.Text + Environment.NewLine + "Feels good, the flu is over I think.";
+						lbThoughts.Text = lbThoughts.Text + Environment.NewLine + "Feels good, the flu is over I think.";
 					}
 				}
 			}
@@ -292,7 +292,7 @@ namespace LifeBiz
 		/// Every 3 kg lost costs 2 trim points. The check for Trim &gt; 1 makes sure two points are
 		/// available, and weight is not reduced once it is 60 or less.
 		/// </summary>
-		private void WeightLoose()
+		private void WeightLoss()
 		{
 			if (Human.Trim > 1 && Human.Weight > 60)
 			{
@@ -329,7 +329,7 @@ namespace LifeBiz
 		private void NotStudent()
 		{
 			lbWork.Text = "Status: Unemployed.";
-			lbToughts.Text = lbToughts.Text + Environment.NewLine + "I need to find a new job!";
+			lbThoughts.Text = lbThoughts.Text + Environment.NewLine + "I need to find a new job!";
 			Human.Wage = 50;
 			lbMWage.Text = "Monthly Wage: " + Human.Wage + " $";
 		}
@@ -430,17 +430,17 @@ namespace LifeBiz
 		
 		/// <summary>
 		/// This keeps a rolling four-message history with the newest first. The whole label is
-		/// rewritten, so any lines appended directly to lbToughts since the last call are dropped.
+		/// rewritten, so any lines appended directly to lbThoughts since the last call are dropped.
 		/// </summary>
-		private void WriteTought(string msg)
+		private void WriteThought(string msg)
 		{
 			News4 = News3;
 			News3 = News2;
 			News2 = News1;
 			News1 = msg;
-			lbToughts.Text = News1 + System.Environment.NewLine + News2 + System.Environment.NewLine + News3 + System.Environment.NewLine + News4;
-			lbToughtsNormal = true;
-			lbToughts.BackColor = Color.Gray;
+			lbThoughts.Text = News1 + System.Environment.NewLine + News2 + System.Environment.NewLine + News3 + System.Environment.NewLine + News4;
+			lbThoughtsNormal = true;
+			lbThoughts.BackColor = Color.Gray;
 		}
 		
 		/// <summary>
@@ -592,10 +592,10 @@ namespace LifeBiz
 		
 		void timerExtra_Tick(object sender, EventArgs e)
 		{
-			WeightLoose();
+			WeightLoss();
 			if (prgHunger.Value < 150)
 			{
-				WriteTought("I'm starving!");
+				WriteThought("I'm starving!");
 				if (Human.Weight > 0 ) {
 					Human.Weight = Human.Weight - 1;
 				}
@@ -627,7 +627,7 @@ namespace LifeBiz
 						pbHouse.Image = LifeBiz.Properties.Resources.hus2;
 						Human.House = 2;
 						
-						WriteTought("Nice! I hate that old box...");
+						WriteThought("Nice! I hate that old box...");
 						
 						// The guard keeps happiness at 498 or below after the +9 bonus.
 						if (Human.Happiness < 490) {
@@ -646,7 +646,7 @@ namespace LifeBiz
 						pbHouse.Image = LifeBiz.Properties.Resources.hus3;
 						Human.House = 3;
 						
-						WriteTought("Finally, my own flat!");
+						WriteThought("Finally, my own flat!");
 						
 						if (Human.Happiness < 490) {
 							Human.Happiness += 9;
@@ -664,7 +664,7 @@ namespace LifeBiz
 						pbHouse.Image = LifeBiz.Properties.Resources.hus4;
 						Human.House = 4;
 						
-						WriteTought("This house is great!");
+						WriteThought("This house is great!");
 						
 						if (Human.Happiness < 490) {
 							Human.Happiness += 9;
@@ -683,7 +683,7 @@ namespace LifeBiz
 						Human.House = 5;
 						btnUpgradeHouse.Visible = false;
 						
-						WriteTought("Perfect house!");
+						WriteThought("Perfect house!");
 						
 						// The top house gives the happiness bonus twice, and each +9 is guarded
 						// separately.
@@ -701,10 +701,10 @@ namespace LifeBiz
 		/// <summary>
 		/// This moves the caret to the end so the newest thought stays scrolled into view.
 		/// </summary>
-		void lbToughts_TextChanged(object sender, EventArgs e)
+		void lbThoughts_TextChanged(object sender, EventArgs e)
 		{
-			lbToughts.SelectionStart = lbToughts.Text.Length;
-			lbToughts.ScrollToCaret();
+			lbThoughts.SelectionStart = lbThoughts.Text.Length;
+			lbThoughts.ScrollToCaret();
 		}
 		
 		void alwaysOnTopYesToolStripMenuItem_Click(object sender, EventArgs e)

@@ -53,7 +53,7 @@ namespace LifeBiz
 			lbUsing4.Text = "";
 			lbUsing5.Text = "";
 			// Create a random human.
-			WriteTought( "Welcome to LifeBiz!" );
+			WriteThought( "Welcome to LifeBiz!" );
 			
 			Human.RandomStart(); // Start human with random stats.
 			
@@ -431,7 +431,7 @@ namespace LifeBiz
 					// HP is recomputed from the per-percent base each time, so it follows
 					// Condition and does not compound; with a base of 3 and Condition 40 it comes
 					// to 120.
-					double tempDouble = System.Convert.ToDouble( Car.OrginalHPAddition * Car.Condition ); // Maths
+					double tempDouble = System.Convert.ToDouble( Car.OriginalHPAddition * Car.Condition ); // Maths
 					Car.HP = System.Convert.ToUInt32( tempDouble );
 					// Integer division runs before the multiply, so this rounds Value down to a
 					// multiple of Condition; with Value 1005 and Condition 50 it becomes 20 * 50 =
@@ -444,11 +444,11 @@ namespace LifeBiz
 					lbCarValue.Text = "Value: "+Car.Value.ToString()+" $";
 					if( Car.Own && Car.Condition >= 20 && Car.Condition < 25 )
 					{
-						WriteTought( "Hey, I need to fix my car. Or else it's getting scrapped.." );
+						WriteThought( "Hey, I need to fix my car. Or else it's getting scrapped.." );
 					}
 					if( Car.Own && Car.Condition < 20 )
 					{
-						WriteTought( "Hey, I need to fix my car. Or else it's getting scrapped.." );
+						WriteThought( "Hey, I need to fix my car. Or else it's getting scrapped.." );
 					}
 				}
 			}
@@ -564,7 +564,7 @@ namespace LifeBiz
 				{
 					Transplant = false;
 					this.btnJobSelector.Enabled = true;
-					WriteTought( "Whoa, my transplant period is over, I can work again!" );
+					WriteThought( "Whoa, my transplant period is over, I can work again!" );
 					// These names must match exactly the TransplantWhat strings set elsewhere,
 					// such as "Lung" in the command box.
 					if( TransplantWhat == "Liver" )
@@ -603,7 +603,7 @@ namespace LifeBiz
 				this.timerExtra.Enabled = false;
 				Human.Happiness = 0;
 				prgHunger.Value = 0;
-				WriteTought( "Dead at the age of "+Human.Age+". Reason: "+Human.Deathreason+"." );
+				WriteThought( "Dead at the age of "+Human.Age+". Reason: "+Human.Deathreason+"." );
 				MessageBox.Show( "You are dead at the age of "+Human.Age+". Reason: "+Human.Deathreason+"." );
 			}
 		}
@@ -754,7 +754,7 @@ namespace LifeBiz
 				case "eat":	
 					Eat();
 					this.txtCMD.Text = "";
-					WriteTought( "Eating!" );
+					WriteThought( "Eating!" );
 					break;
 				case "starve":
 					prgHunger.Value = 0;
@@ -895,7 +895,7 @@ namespace LifeBiz
 				Human.Cash -= 10000 * System.Convert.ToUInt32( Human.Education );
 				this.txtCash.Text = Human.Cash.ToString()+" $";
 				Human.Education += 1;
-				WriteTought( "More education, well it's for the best." );
+				WriteThought( "More education, well it's for the best." );
 			}
 		}
 		
@@ -912,7 +912,7 @@ namespace LifeBiz
 				{
 					Human.RemoveHappiness( 2 );
 					Human.RemoveHappiness( 1 );
-					FluToughtsSick();
+					FluThoughtsSick();
 				}
 				// Severe stages build resistance back up by 1, up to 100, so they can outlast the
 				// immune system.
@@ -924,7 +924,7 @@ namespace LifeBiz
 					}
 					Human.RemoveHappiness( 2 );
 					Human.RemoveHappiness( 1 );
-					FluToughtsSick();
+					FluThoughtsSick();
 				}
 			}
 		}
@@ -951,27 +951,27 @@ namespace LifeBiz
 			}
 		}
 		
-		private void FluToughtsSick()
+		private void FluThoughtsSick()
 		{
 			if( month == 2 )
 			{
-				lbToughts.Text = this.lbToughts.Text+System.Environment.NewLine+"Ugh, I feel sick...";
+				lbThoughts.Text = this.lbThoughts.Text+System.Environment.NewLine+"Ugh, I feel sick...";
 			}
 			if( month == 4 )
 			{
-				lbToughts.Text = this.lbToughts.Text+System.Environment.NewLine+"*coug* my throat hurts.";
+				lbThoughts.Text = this.lbThoughts.Text+System.Environment.NewLine+"*coug* my throat hurts.";
 			}
 			if( month == 6 )
 			{
-				lbToughts.Text = this.lbToughts.Text+System.Environment.NewLine+"I've got a soar throat *cough*";
+				lbThoughts.Text = this.lbThoughts.Text+System.Environment.NewLine+"I've got a soar throat *cough*";
 			}
 			if( month == 9 )
 			{
-				lbToughts.Text = this.lbToughts.Text+System.Environment.NewLine+"Damn flu! *cough*";
+				lbThoughts.Text = this.lbThoughts.Text+System.Environment.NewLine+"Damn flu! *cough*";
 			}
 			if( month == 11 )
 			{
-				lbToughts.Text = this.lbToughts.Text+System.Environment.NewLine+"Sneeze! This flu is a pain.";
+				lbThoughts.Text = this.lbThoughts.Text+System.Environment.NewLine+"Sneeze! This flu is a pain.";
 			}
 		}
 		
@@ -1016,19 +1016,19 @@ namespace LifeBiz
 					Flu.Stage = 0;
 					if( month < 3 )
 					{
-						lbToughts.Text = this.lbToughts.Text+System.Environment.NewLine+"I think the flu is over, I feel much better.";
+						lbThoughts.Text = this.lbThoughts.Text+System.Environment.NewLine+"I think the flu is over, I feel much better.";
 					} 
 					else if( month < 5 )
 					{
-						lbToughts.Text = this.lbToughts.Text+System.Environment.NewLine+":D I think I got rid of the flu.";
+						lbThoughts.Text = this.lbThoughts.Text+System.Environment.NewLine+":D I think I got rid of the flu.";
 					} 
 					else if( month < 8 )
 					{
-						lbToughts.Text = this.lbToughts.Text+System.Environment.NewLine+"The flu is over, I feel fine now.";
+						lbThoughts.Text = this.lbThoughts.Text+System.Environment.NewLine+"The flu is over, I feel fine now.";
 					} 
 					else if( month < 12 )
 					{
-						lbToughts.Text = this.lbToughts.Text+System.Environment.NewLine+"Feels good, the flu is over I think.";
+						lbThoughts.Text = this.lbThoughts.Text+System.Environment.NewLine+"Feels good, the flu is over I think.";
 					}
 				}
 			}
@@ -1050,11 +1050,11 @@ namespace LifeBiz
 				{
 					if( month > 5 )
 					{
-						WriteTought( "I'm feeling old and weak..." );
+						WriteThought( "I'm feeling old and weak..." );
 					}
 					else
 					{
-						WriteTought( "I think I'm getting old..." );
+						WriteThought( "I think I'm getting old..." );
 					}
 				}
 				
@@ -1063,11 +1063,11 @@ namespace LifeBiz
 				{
 					if( month > 5 )
 					{
-						WriteTought( "I'm feeling tired and old..." );
+						WriteThought( "I'm feeling tired and old..." );
 					}
 					else
 					{
-						WriteTought( "The end is near...I feel so old." );
+						WriteThought( "The end is near...I feel so old." );
 					}
 					Dell.MinValue += 1;
 					Dell.MaxValue += 1;
@@ -1117,7 +1117,7 @@ namespace LifeBiz
 					btnUpgradeHouse.Text = "Rent a Flat 2000 $    250 $ each month."+System.Environment.NewLine+"0 $ each month.";
 					this.pbHouse.Image = LifeBiz.Properties.Resources.hus1;
 					Human.House = 1;
-					WriteTought( "Noo! I lost my flat..." );
+					WriteThought( "Noo! I lost my flat..." );
 				}
 			}
 			if( Human.House == 3 )
@@ -1136,44 +1136,44 @@ namespace LifeBiz
 			{
 				if( month < 5 )
 				{
-					WriteTought( "My heart hurts!" );
+					WriteThought( "My heart hurts!" );
 				}
 				else
 				{
-					WriteTought( "It hurts, I've got a pain in my heart." );
+					WriteThought( "It hurts, I've got a pain in my heart." );
 				}
 			}
 			if( Human.DBKidney < 80 )
 			{
 				if( month < 5 )
 				{
-					WriteTought( "Agh, I'm in pain." );
+					WriteThought( "Agh, I'm in pain." );
 				}
 				else
 				{
-					WriteTought( "It hurts..." );
+					WriteThought( "It hurts..." );
 				}
 			}
 			if( Human.DBLiver < 80 )
 			{
 				if( month < 5 )
 				{
-					WriteTought( "I feel dissy." );
+					WriteThought( "I feel dissy." );
 				}
 				else
 				{
-					WriteTought( "I'm sick ew..." );
+					WriteThought( "I'm sick ew..." );
 				}
 			}
 			if( Human.DBLungs < 80 )
 			{
 				if( month < 5 )
 				{
-					WriteTought( "I'm having problems breathing.");
+					WriteThought( "I'm having problems breathing.");
 				}
 				else
 				{
-					WriteTought( "I can't breath, gaasp." );
+					WriteThought( "I can't breath, gaasp." );
 				}
 			}
 		}
@@ -1191,7 +1191,7 @@ namespace LifeBiz
 				if( lottoNumber == 5 )
 				{
 					MessageBox.Show("You won!");
-					WriteTought( "OMG! I just won the lottery!!!" );
+					WriteThought( "OMG! I just won the lottery!!!" );
 					Human.AddHappiness( 10 );
 					Human.AddHappiness( 5 );
 					Human.Cash += 80000;
@@ -1199,7 +1199,7 @@ namespace LifeBiz
 				}
 				else
 				{
-					WriteTought( "No luck in the lottery this year." );
+					WriteThought( "No luck in the lottery this year." );
 					lotteryticket = false;
 				}
 			}

@@ -127,7 +127,7 @@ namespace LifeBiz.Tests
             Ui.Tick(main, "timerMonth");
             Assert.True(jobs.Enabled);
             Assert.False(frmMain.Transplant);
-            Assert.Contains("Whoa, my transplant period is over, I can work again!", Ui.Get<Control>(main, "lbToughts").Text);
+            Assert.Contains("Whoa, my transplant period is over, I can work again!", Ui.Get<Control>(main, "lbThoughts").Text);
         }
 
         [Fact]

@@ -63,7 +63,7 @@ namespace LifeBiz.Tests
             frmMain.paused = false;
             frmMain.gamespeed = 2;
             frmMain.PaymentIntoBank = false;
-            frmMain.InfoVaues = false;
+            frmMain.InfoValues = false;
             frmMain.Transplant = false;
             frmMain.TransplantTime = 0;
             frmMain.TransplantWhat = null;
@@ -120,7 +120,7 @@ namespace LifeBiz.Tests
             return c is ToolStripItem ? ((ToolStripItem)c).Text : ((Control)c).Text;
         }
 
-        static string Thoughts(Form f) { return Text(f, "lbToughts"); }
+        static string Thoughts(Form f) { return Text(f, "lbThoughts"); }
 
         static Timer Timer(Form f, string name) { return Ui.Get<Timer>(f, name); }
 
