@@ -8,8 +8,8 @@ namespace LifeBiz
     {
         private uint _bankaccount = 0;
         private uint _bankinnout = 0;
-        private uint _bankrent = 0;
-        private decimal _bankrentcalc = 0;
+        private uint _bankinterest = 0;
+        private decimal _bankinterestcalc = 0;
 
 
         public uint Account
@@ -24,16 +24,16 @@ namespace LifeBiz
             set { _bankinnout = value; }
         }
 
-        public uint Rent
+        public uint Interest
         {
-            get { return _bankrent; }
-            set { _bankrent = value; }
+            get { return _bankinterest; }
+            set { _bankinterest = value; }
         }
 
-        public decimal RentCalculation
+        public decimal InterestCalculation
         {
-            get { return _bankrentcalc; }
-            set { _bankrentcalc = value; }
+            get { return _bankinterestcalc; }
+            set { _bankinterestcalc = value; }
         }
     }
 }

@@ -150,7 +150,7 @@ namespace LifeBiz
         private System.Windows.Forms.Label lbUsing3;
         private System.Windows.Forms.Label lbUsing2;
         private System.Windows.Forms.Button btnLeaveJob;
-        private System.Windows.Forms.Label lbBankRent;
+        private System.Windows.Forms.Label lbBankInterest;
         private System.Windows.Forms.Label lbRemember;
         public System.Windows.Forms.ListBox lbGroceryStore;
         private System.Windows.Forms.Label label15;
@@ -260,7 +260,7 @@ namespace LifeBiz
             this.grBoxEH = new System.Windows.Forms.GroupBox();
             this.label9 = new System.Windows.Forms.Label();
             this.lbBalance = new System.Windows.Forms.Label();
-            this.lbBankRent = new System.Windows.Forms.Label();
+            this.lbBankInterest = new System.Windows.Forms.Label();
             this.txtInnOut = new System.Windows.Forms.TextBox();
             this.lbBankInnAll = new System.Windows.Forms.Label();
             this.lbClear = new System.Windows.Forms.Label();
@@ -955,7 +955,7 @@ namespace LifeBiz
             // 
             this.grBoxEH.Controls.Add(this.label9);
             this.grBoxEH.Controls.Add(this.lbBalance);
-            this.grBoxEH.Controls.Add(this.lbBankRent);
+            this.grBoxEH.Controls.Add(this.lbBankInterest);
             this.grBoxEH.Controls.Add(this.txtInnOut);
             this.grBoxEH.Controls.Add(this.lbBankInnAll);
             this.grBoxEH.Controls.Add(this.lbClear);
@@ -1006,14 +1006,14 @@ namespace LifeBiz
             this.lbBalance.TabIndex = 32;
             this.lbBalance.Text = "Balance: 0 $";
             // 
-            // lbBankRent
+            // lbBankInterest
             // 
-            this.lbBankRent.AutoSize = true;
-            this.lbBankRent.Location = new System.Drawing.Point(160, 32);
-            this.lbBankRent.Name = "lbBankRent";
-            this.lbBankRent.Size = new System.Drawing.Size(56, 13);
-            this.lbBankRent.TabIndex = 33;
-            this.lbBankRent.Text = "Int: 0 $";
+            this.lbBankInterest.AutoSize = true;
+            this.lbBankInterest.Location = new System.Drawing.Point(160, 32);
+            this.lbBankInterest.Name = "lbBankInterest";
+            this.lbBankInterest.Size = new System.Drawing.Size(56, 13);
+            this.lbBankInterest.TabIndex = 33;
+            this.lbBankInterest.Text = "Int: 0 $";
             // 
             // txtInnOut
             // 

@@ -262,29 +262,29 @@ namespace LifeBiz
 		/// the highest matching tier wins. For example, 150000 / 1400 * 2 = 214.28, which is stored
 		/// as 214.
 		/// </summary>
-		private void CalculateBankRent()
+		private void CalculateBankInterest()
 		{
 			//------ Bank Account calculation ------
 			if (Bank.Account <= 100000)
 			{
-				Bank.RentCalculation = Convert.ToDecimal(Bank.Account) / 1500 * 2;
+				Bank.InterestCalculation = Convert.ToDecimal(Bank.Account) / 1500 * 2;
 			}
 			if (Bank.Account > 100000)
 			{
-				Bank.RentCalculation = Convert.ToDecimal(Bank.Account) / 1400 * 2;
+				Bank.InterestCalculation = Convert.ToDecimal(Bank.Account) / 1400 * 2;
 			}
 			if (Bank.Account > 200000)
 			{
-				Bank.RentCalculation = Convert.ToDecimal(Bank.Account) / 1300 * 2;
+				Bank.InterestCalculation = Convert.ToDecimal(Bank.Account) / 1300 * 2;
 			}
 			if (Bank.Account > 300000)
 			{
-				Bank.RentCalculation = Convert.ToDecimal(Bank.Account) / 1200 * 2;
+				Bank.InterestCalculation = Convert.ToDecimal(Bank.Account) / 1200 * 2;
 			}
 			// Convert.ToUInt32 rounds the decimal to the nearest integer instead of truncating it.
-			Bank.Rent = Convert.ToUInt32(Bank.RentCalculation);
-			Bank.Account = Bank.Account + Bank.Rent;
-			lbBankRent.Text = "Int: " + Bank.Rent.ToString() + " $";
+			Bank.Interest = Convert.ToUInt32(Bank.InterestCalculation);
+			Bank.Account = Bank.Account + Bank.Interest;
+			lbBankInterest.Text = "Int: " + Bank.Interest.ToString() + " $";
 			lbBalance.Text = "Balance: " + Bank.Account.ToString() + " $";
 		}
 		

@@ -264,7 +264,7 @@ namespace LifeBiz
 		
 		/// <summary>
 		/// Each tick is one game month. The steps run in a fixed order: medicine and organ effects,
-		/// then illness, then income and rent, then the calendar. Reordering them changes which
+		/// then illness, then income and interest, then the calendar. Reordering them changes which
 		/// month value each step sees.
 		/// </summary>
 		private void timerMonth_Tick( object sender, EventArgs e)
@@ -354,7 +354,7 @@ namespace LifeBiz
 			AddWorkExperience();
 			CalculateMaxweight();
 			Paycheck();
-			CalculateBankRent();
+			CalculateBankInterest();
 			ChangeYear();
 			Human.RemoveHappiness( 1 );
 			
@@ -675,7 +675,7 @@ namespace LifeBiz
 			switch ( txtCMD.Text )
 			{
 					case "show rent":
-					UInt32 ten = this.Bank.Rent;
+					UInt32 ten = this.Bank.Interest;
 					MessageBox.Show(ten.ToString());
 					this.txtCMD.Text = "";
 					break;

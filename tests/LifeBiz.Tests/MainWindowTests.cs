@@ -160,7 +160,7 @@ namespace LifeBiz.Tests
                 Assert.Equal("Age: 21 yrs", Text(f, "lbAge"));
                 Assert.Equal("1850 $", Text(f, "txtCash"));
                 Assert.Equal(100001u, frmMain.Birmingham.Value);
-                Assert.Equal("Int: 20 $", Text(f, "lbBankRent"));
+                Assert.Equal("Int: 20 $", Text(f, "lbBankInterest"));
                 Assert.Equal("Balance: 15020 $", Text(f, "lbBalance"));
 
                 TickMonth(f);
@@ -203,9 +203,9 @@ namespace LifeBiz.Tests
                 {
                     bank.Account = tier.Item1;
                     TickMonth(f);
-                    Assert.Equal(tier.Item2, bank.Rent);
+                    Assert.Equal(tier.Item2, bank.Interest);
                     Assert.Equal(tier.Item1 + tier.Item2, bank.Account);
-                    Assert.Equal("Int: " + tier.Item2 + " $", Text(f, "lbBankRent"));
+                    Assert.Equal("Int: " + tier.Item2 + " $", Text(f, "lbBankInterest"));
                 }
             }
         }
@@ -223,7 +223,7 @@ namespace LifeBiz.Tests
                 TickMonth(f);
                 bank.Account = 100000;
                 TickMonth(f);
-                Assert.Equal(133u, bank.Rent);
+                Assert.Equal(133u, bank.Interest);
             }
         }
 
@@ -734,7 +734,7 @@ namespace LifeBiz.Tests
             {
                 Human.WorkExperience = 42;
                 frmMain.Flu.Resistance = 7;
-                Ui.Get<Bank>(f, "Bank").Rent = 33;
+                Ui.Get<Bank>(f, "Bank").Interest = 33;
                 foreach (var c in new[] { Tuple.Create("show maxage", "80"), Tuple.Create("show liver", "1000"),
                     Tuple.Create("show experience", "42"), Tuple.Create("show flu.resistance", "7"), Tuple.Create("show rent", "33") })
                 {
