@@ -62,7 +62,7 @@ namespace LifeBiz
                     // HP is condition times OriginalHPAddition, rounded to the nearest whole
                     // number. For example, 45% gives 45 * 1.6 = 72 hp. At 100% it would equal
                     // OriginalHP, which is 160.
-                    HP = Convert.ToUInt32(Convert.ToDouble(Condition) * 1.6); //Random
+                    HP = Convert.ToUInt32(Condition * 1.6); //Random
                     OriginalHPAddition = 1.6;
                     // Must stay at 100 times OriginalHPAddition so that a full-condition car
                     // reaches exactly this value.
@@ -81,7 +81,7 @@ namespace LifeBiz
                     CarPrice = Condition * 83; //Random
                     lbPrice.Text = "Price: " + CarPrice.ToString() + " $";
 
-                    HP = Convert.ToUInt32(Convert.ToDouble(Condition) * 1.8); //Random
+                    HP = Convert.ToUInt32(Condition * 1.8); //Random
                     OriginalHPAddition = 1.8;
                     OriginalHP = 180;
                     lbHP.Text = "HorsePower: " + HP.ToString();
@@ -99,7 +99,7 @@ namespace LifeBiz
                     CarPrice = Condition * 5; //Random
                     lbPrice.Text = "Price: " + CarPrice.ToString() + " $";
 
-                    HP = Convert.ToUInt32(Convert.ToDouble(Condition) * .53); //Random
+                    HP = Convert.ToUInt32(Condition * .53); //Random
                     OriginalHPAddition = 0.53;
                     OriginalHP = 53;
                     lbHP.Text = "HorsePower: " + HP.ToString();
@@ -116,7 +116,7 @@ namespace LifeBiz
                     CarPrice = Condition * 9; //Random
                     lbPrice.Text = "Price: " + CarPrice.ToString() + " $";
 
-                    HP = Convert.ToUInt32(Convert.ToDouble(Condition) * .58); //Random
+                    HP = Convert.ToUInt32(Condition * .58); //Random
                     OriginalHPAddition = 0.58;
                     OriginalHP = 58;
                     lbHP.Text = "HorsePower: " + HP.ToString();
@@ -133,7 +133,7 @@ namespace LifeBiz
                     CarPrice = Condition * 12; //Random
                     lbPrice.Text = "Price: " + CarPrice.ToString() + " $";
 
-                    HP = Convert.ToUInt32(Convert.ToDouble(Condition) * 1.15); //Random
+                    HP = Convert.ToUInt32(Condition * 1.15); //Random
                     OriginalHPAddition = 1.15;
                     OriginalHP = 115;
                     lbHP.Text = "HorsePower: " + HP.ToString();
@@ -150,7 +150,7 @@ namespace LifeBiz
                     CarPrice = Condition * 80; //Random
                     lbPrice.Text = "Price: " + CarPrice.ToString() + " $";
 
-                    HP = Convert.ToUInt32(Convert.ToDouble(Condition) * 1.08); //Random
+                    HP = Convert.ToUInt32(Condition * 1.08); //Random
                     OriginalHPAddition = 1.08;
                     OriginalHP = 108;
                     lbHP.Text = "HorsePower: " + HP.ToString();
@@ -173,7 +173,7 @@ namespace LifeBiz
                     CarPrice = Condition * 380; //Random
                     lbPrice.Text = "Price: " + CarPrice.ToString() + " $";
 
-                    HP = Convert.ToUInt32(Convert.ToDouble(Condition) * 1.4); //Random
+                    HP = Convert.ToUInt32(Condition * 1.4); //Random
                     OriginalHPAddition = 1.4;
                     OriginalHP = 140;
                     lbHP.Text = "HorsePower: " + HP.ToString();
@@ -191,7 +191,7 @@ namespace LifeBiz
                     lbPrice.Text = "Price: " + CarPrice.ToString() + " $";
 
                     // 100 * 3.9 gives 390, matching OriginalHP.
-                    HP = Convert.ToUInt32(Convert.ToDouble(Condition) * 3.9); //Random
+                    HP = Convert.ToUInt32(Condition * 3.9); //Random
                     OriginalHPAddition = 3.9;
                     OriginalHP = 390;
                     lbHP.Text = "HorsePower: " + HP.ToString();
@@ -208,7 +208,7 @@ namespace LifeBiz
                     CarPrice = Condition * 1750; //Random
                     lbPrice.Text = "Price: " + CarPrice.ToString() + " $";
 
-                    HP = Convert.ToUInt32(Convert.ToDouble(Condition) * 4.53); //Random
+                    HP = Convert.ToUInt32(Condition * 4.53); //Random
                     OriginalHPAddition = 4.53;
                     OriginalHP = 453;
                     lbHP.Text = "HorsePower: " + HP.ToString();
@@ -225,7 +225,7 @@ namespace LifeBiz
                     CarPrice = Condition * 470; //Random
                     lbPrice.Text = "Price: " + CarPrice.ToString() + " $";
 
-                    HP = Convert.ToUInt32(Convert.ToDouble(Condition) * 2.03); //Random
+                    HP = Convert.ToUInt32(Condition * 2.03); //Random
                     OriginalHPAddition = 2.03;
                     OriginalHP = 203;
                     lbHP.Text = "HorsePower: " + HP.ToString();
@@ -242,7 +242,7 @@ namespace LifeBiz
                     CarPrice = Condition * 1850; //Random
                     lbPrice.Text = "Price: " + CarPrice.ToString() + " $";
 
-                    HP = Convert.ToUInt32(Convert.ToDouble(Condition) * 4.49); //Random
+                    HP = Convert.ToUInt32(Condition * 4.49); //Random
                     OriginalHPAddition = 4.49;
                     OriginalHP = 449;
                     lbHP.Text = "HorsePower: " + HP.ToString();

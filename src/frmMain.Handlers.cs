@@ -287,8 +287,7 @@ namespace LifeBiz {
 			// Any text that is not a whole number, including a minus sign typed alone, clears the
 			// box. Setting Text here raises this event again, and the empty string then fails to
 			// parse and clears it once more, which ends the loop.
-			bool CheckValue = int.TryParse(txtSellBuy.Text, out value);
-			if (!CheckValue) txtSellBuy.Text ="";
+			if (!int.TryParse(txtSellBuy.Text, out value)) txtSellBuy.Text ="";
 		}
 
 		private void lbOkGymStock_Click(object sender, System.EventArgs e)

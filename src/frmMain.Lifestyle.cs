@@ -454,7 +454,7 @@ namespace LifeBiz
                 // matches.
                 byte randomgain = Convert.ToByte(random2.Next(5, 12));
                 Human.Cash -= randomprice;
-                Human.AddHappiness(Convert.ToInt32(randomgain));
+                Human.AddHappiness(randomgain);
                 Human.AddLiver(2, false);
                 Human.AlcoholAddictionLevel++;
 
@@ -675,19 +675,17 @@ namespace LifeBiz
             {
                 uint repaircash = 0;
                 uint conditionLoss = 0;
-                uint repairValue1 = 0;
-                uint repairValue2 = 0;
+                uint repairedValue = 0;
                 Human.CarSkill++;
                 // HP is reset to OriginalHPAddition × 100, both before the cash check and again
                 // after a successful repair.
-                double TempCalculations = Convert.ToDouble(Car.OriginalHPAddition * 100);
-                Car.HP = Convert.ToUInt32(TempCalculations);
+                double repairedHP = Car.OriginalHPAddition * 100;
+                Car.HP = Convert.ToUInt32(repairedHP);
                 // Integer division. For example, Value 9000 at Condition 90 gives 100 per point, a
                 // repaired value of 10000, and a repair cost of 100 × 10 = 1000.
-                repairValue2 = (Car.Value / Car.Condition) * 100;
+                repairedValue = (Car.Value / Car.Condition) * 100;
                 conditionLoss = 100 - Car.Condition;
-                repairValue1 = (Car.Value / Car.Condition) * (conditionLoss);
-                repaircash = repairValue1;
+                repaircash = (Car.Value / Car.Condition) * (conditionLoss);
                 // Cash must be strictly greater than the cost. On success, Car.New makes the next
                 // timer tick redraw the car labels.
                 if (Human.Cash > repaircash)
@@ -695,8 +693,8 @@ namespace LifeBiz
                     Human.Cash -= repaircash;
                     Car.Condition = 100;
                     Car.New = true;
-                    Car.Value = repairValue2;
-                    Car.HP = Convert.ToUInt32(TempCalculations);
+                    Car.Value = repairedValue;
+                    Car.HP = Convert.ToUInt32(repairedHP);
                     WriteThought("Repaired my car today, paid " + repaircash.ToString() + " $");
                 }
                 else

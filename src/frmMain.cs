@@ -427,18 +427,15 @@ namespace LifeBiz
 					{
 						Car.Condition -= 1;
 					}
-					UInt32 tempuint = 0;
 					// HP is recomputed from the per-percent base each time, so it follows
 					// Condition and does not compound; with a base of 3 and Condition 40 it comes
 					// to 120.
-					double tempDouble = System.Convert.ToDouble( Car.OriginalHPAddition * Car.Condition ); // Maths
-					Car.HP = System.Convert.ToUInt32( tempDouble );
+					Car.HP = System.Convert.ToUInt32( Car.OriginalHPAddition * Car.Condition ); // Maths
 					// Integer division runs before the multiply, so this rounds Value down to a
 					// multiple of Condition; with Value 1005 and Condition 50 it becomes 20 * 50 =
 					// 1000. Condition is never 0 here, because the sale below it triggers at under
 					// 15.
-					tempuint = Car.Value / Car.Condition * Car.Condition; // Maths
-					Car.Value = System.Convert.ToUInt32( tempuint );
+					Car.Value = Car.Value / Car.Condition * Car.Condition; // Maths
 					lbCarCondition.Text = "Condition: "+Car.Condition.ToString()+"%";
 					lbCarHP.Text = "HorsePower: "+Car.HP.ToString();
 					lbCarValue.Text = "Value: "+Car.Value.ToString()+" $";
@@ -675,8 +672,7 @@ namespace LifeBiz
 			switch ( txtCMD.Text )
 			{
 					case "show rent":
-					UInt32 ten = this.Bank.Interest;
-					MessageBox.Show(ten.ToString());
+					MessageBox.Show(this.Bank.Interest.ToString());
 					this.txtCMD.Text = "";
 					break;
 					case "add happiness":
@@ -691,13 +687,11 @@ namespace LifeBiz
 					this.txtCMD.Text = "";
 					break;
 					case "show flu.resistance":
-					UInt32 nine = Flu.Resistance;
-					MessageBox.Show(nine.ToString());
+					MessageBox.Show(Flu.Resistance.ToString());
 					this.txtCMD.Text = "";
 					break;
 					case "show liver":
-					UInt32 listt = Human.DBLiver;
-					MessageBox.Show(listt.ToString());
+					MessageBox.Show(Human.DBLiver.ToString());
 					this.txtCMD.Text = "";
 					break;
 					case "mild flu":
@@ -734,8 +728,7 @@ namespace LifeBiz
 					this.txtCMD.Text = "";
 					break;
 					case "show maxage":
-                    UInt32 temp1 = Human.MaxAge;
-					MessageBox.Show( temp1.ToString() );
+					MessageBox.Show( Human.MaxAge.ToString() );
 					this.txtCMD.Text = "";
 					break;
 				case "money":
@@ -789,7 +782,7 @@ namespace LifeBiz
 				// chosen from the newly raised Education level and the game speed.
 				if( prgEducation.Value == 500 )
 				{
-					if( Human.Education == System.Convert.ToUInt32( 2 ) )
+					if( Human.Education == 2 )
 					{
 						if( gamespeed == 1)
 						{
@@ -805,7 +798,7 @@ namespace LifeBiz
 						}
 						this.btnStudy.Text = "Third Education - 20000 $";
 					}
-					if( Human.Education == System.Convert.ToUInt32( 3 ) )
+					if( Human.Education == 3 )
 					{
 						if( gamespeed == 1)
 						{
@@ -821,7 +814,7 @@ namespace LifeBiz
 						}
 						this.btnStudy.Text = "University Education - 30000 $";
 					}
-					if( Human.Education == System.Convert.ToUInt32( 4 ) )
+					if( Human.Education == 4 )
 					{
 						if( gamespeed == 1)
 						{
@@ -839,7 +832,7 @@ namespace LifeBiz
 					}
 					this.btnStudy.Enabled = true;
 					// Level 5 is the highest, so the study button stays disabled from then on.
-					if( Human.Education == System.Convert.ToUInt32( 5 ) )
+					if( Human.Education == 5 )
 					{
 						this.btnStudy.Text = "Highest Education";
 						this.btnStudy.Enabled = false;
@@ -886,13 +879,13 @@ namespace LifeBiz
 			// Each course costs 10000 times the current level, so going from level 2 costs 20000.
 			// Because the check uses a strict greater-than, exactly that amount of cash is not
 			// enough.
-			if( Human.Cash > 10000 * System.Convert.ToUInt32( Human.Education ) ) 
+			if( Human.Cash > 10000 * Human.Education ) 
 			{
 				this.btnStudy.Enabled = false;
 				Human.Student = true;
 				Human.JobName = "Unemployed";
 				Human.Unemployed = true;
-				Human.Cash -= 10000 * System.Convert.ToUInt32( Human.Education );
+				Human.Cash -= 10000 * Human.Education;
 				this.txtCash.Text = Human.Cash.ToString()+" $";
 				Human.Education += 1;
 				WriteThought( "More education, well it's for the best." );
